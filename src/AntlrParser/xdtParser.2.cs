@@ -24,7 +24,7 @@ namespace DebugTerminal.AntlrParser {
 						Match(input,T__46,FOLLOW_46_in_objCon626); if (state.failed) return exp;
 						PushFollow(FOLLOW_typeExp_in_objCon628);
 						typeName = typeExp();
-						state.followingStackPointer--;
+						state._fsp--;
 						if (state.failed) return exp;
 						Match(input,T__33,FOLLOW_33_in_objCon630); if (state.failed) return exp;
 						// xdt.g:129:23: ( argList )?
@@ -44,7 +44,7 @@ namespace DebugTerminal.AntlrParser {
 							{
 								PushFollow(FOLLOW_argList_in_objCon634);
 								args = argList();
-								state.followingStackPointer--;
+								state._fsp--;
 								if (state.failed) return exp;
 							}
 							break;
@@ -75,7 +75,7 @@ namespace DebugTerminal.AntlrParser {
 								// The chain starts from the constructed object, so "new T().X"
 								// reads X on the new instance.
 								chain = objChainList(exp);
-								state.followingStackPointer--;
+								state._fsp--;
 								if (state.failed) return exp;
 								if ( state.backtracking==0 ) {
 									 // A null chain result keeps the constructed object instead of
@@ -146,12 +146,12 @@ namespace DebugTerminal.AntlrParser {
 							Match(input,T__33,FOLLOW_33_in_castOrParenExp668); if (state.failed) return exp;
 							PushFollow(FOLLOW_typeExp_in_castOrParenExp670);
 							typeName = typeExp();
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return exp;
 							Match(input,T__34,FOLLOW_34_in_castOrParenExp672); if (state.failed) return exp;
 							PushFollow(FOLLOW_unaryExp_in_castOrParenExp674);
 							xdt = unaryExp();
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return exp;
 							if ( state.backtracking==0 ) {
 								 // The cast gets the type's source text and the already evaluated
@@ -166,7 +166,7 @@ namespace DebugTerminal.AntlrParser {
 							Match(input,T__33,FOLLOW_33_in_castOrParenExp683); if (state.failed) return exp;
 							PushFollow(FOLLOW_subExp_in_castOrParenExp685);
 							xdt = subExp();
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return exp;
 							Match(input,T__34,FOLLOW_34_in_castOrParenExp687); if (state.failed) return exp;
 							if ( state.backtracking==0 ) {
@@ -188,7 +188,7 @@ namespace DebugTerminal.AntlrParser {
 									// The member chain hangs off the bracketed value, as in
 									// "(a).b".
 									chain2 = objChainList(xdt);
-									state.followingStackPointer--;
+									state._fsp--;
 									if (state.failed) return exp;
 									if ( state.backtracking==0 ) {
 										 if(chain2 != null) { exp = chain2; }
@@ -273,7 +273,7 @@ namespace DebugTerminal.AntlrParser {
 					PushFollow(FOLLOW_identChainPart_in_identChainList747);
 					// The first part always resolves against Terminal.RootDebugInstance.
 					identChainPart1 = identChainPart(((identChainList_scope)identChainList_stack.Peek()).lastChainValue);
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return retval;
 					if ( state.backtracking==0 ) {
 
@@ -302,7 +302,7 @@ namespace DebugTerminal.AntlrParser {
 								Match(input,DOT,FOLLOW_DOT_in_identChainList762); if (state.failed) return retval;
 								PushFollow(FOLLOW_identChainPart_in_identChainList766);
 								identChainPart1 = identChainPart(((identChainList_scope)identChainList_stack.Peek()).lastChainValue);
-								state.followingStackPointer--;
+								state._fsp--;
 								if (state.failed) return retval;
 								if ( state.backtracking==0 ) {
 
@@ -386,7 +386,7 @@ namespace DebugTerminal.AntlrParser {
 						{
 							PushFollow(FOLLOW_identExp_in_identChainPart793);
 							identExp2 = identExp(lastChainValue);
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return retval;
 							if ( state.backtracking==0 ) {
 								 retval.value = (identExp2!=null?identExp2.value:default(XdtObject));
@@ -402,7 +402,7 @@ namespace DebugTerminal.AntlrParser {
 						{
 							PushFollow(FOLLOW_arrayExp_in_identChainPart805);
 							arrayExp3 = arrayExp(lastChainValue);
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return retval;
 							if ( state.backtracking==0 ) {
 								 retval.value = (arrayExp3!=null?arrayExp3.value:default(XdtObject));
@@ -439,7 +439,7 @@ namespace DebugTerminal.AntlrParser {
 					{
 						PushFollow(FOLLOW_objChainPart_in_objChainList838);
 						objChainPart4 = objChainPart(((objChainList_scope)objChainList_stack.Peek()).lastChainValue);
-						state.followingStackPointer--;
+						state._fsp--;
 						if (state.failed) return exp;
 						if ( state.backtracking==0 ) {
 							 // Each part becomes the receiver for the next one, so "x.a.b"
@@ -465,7 +465,7 @@ namespace DebugTerminal.AntlrParser {
 									Match(input,DOT,FOLLOW_DOT_in_objChainList852); if (state.failed) return exp;
 									PushFollow(FOLLOW_objChainPart_in_objChainList856);
 									objChainPart4 = objChainPart(((objChainList_scope)objChainList_stack.Peek()).lastChainValue);
-									state.followingStackPointer--;
+									state._fsp--;
 									if (state.failed) return exp;
 									if ( state.backtracking==0 ) {
 										 exp = objChainPart4; 
@@ -565,7 +565,7 @@ namespace DebugTerminal.AntlrParser {
 						{
 							PushFollow(FOLLOW_identExp_in_objChainPart880);
 							identExp5 = identExp(lastChainValue);
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return exp;
 							if ( state.backtracking==0 ) {
 								 exp = (identExp5!=null?identExp5.value:default(XdtObject)); }
@@ -576,7 +576,7 @@ namespace DebugTerminal.AntlrParser {
 						{
 							PushFollow(FOLLOW_callExp_in_objChainPart888);
 							callExp6 = callExp(lastChainValue);
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return exp;
 							if ( state.backtracking==0 ) {
 								 exp = callExp6; }
@@ -587,7 +587,7 @@ namespace DebugTerminal.AntlrParser {
 						{
 							PushFollow(FOLLOW_arrayExp_in_objChainPart896);
 							arrayExp7 = arrayExp(lastChainValue);
-							state.followingStackPointer--;
+							state._fsp--;
 							if (state.failed) return exp;
 							if ( state.backtracking==0 ) {
 								 exp = (arrayExp7!=null?arrayExp7.value:default(XdtObject)); }
@@ -660,7 +660,7 @@ namespace DebugTerminal.AntlrParser {
 							{
 								PushFollow(FOLLOW_argList_in_callExp937);
 								args = argList();
-								state.followingStackPointer--;
+								state._fsp--;
 								if (state.failed) return exp;
 							}
 							break;
@@ -698,7 +698,7 @@ namespace DebugTerminal.AntlrParser {
 						// The index is a full subexpression, evaluated on its own, not relative to
 						// the chain.
 						subExp10 = subExp();
-						state.followingStackPointer--;
+						state._fsp--;
 						if (state.failed) return retval;
 						Match(input,T__48,FOLLOW_48_in_arrayExp963); if (state.failed) return retval;
 						if ( state.backtracking==0 ) {
@@ -741,7 +741,7 @@ namespace DebugTerminal.AntlrParser {
 				{
 					PushFollow(FOLLOW_arg_in_argList990);
 					arg11 = arg();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return args;
 					if ( state.backtracking==0 ) {
 						args.Add(arg11); 
@@ -764,7 +764,7 @@ namespace DebugTerminal.AntlrParser {
 								Match(input,T__49,FOLLOW_49_in_argList1004); if (state.failed) return args;
 								PushFollow(FOLLOW_arg_in_argList1008);
 								arg12 = arg();
-								state.followingStackPointer--;
+								state._fsp--;
 								if (state.failed) return args;
 								if ( state.backtracking==0 ) {
 									args.Add(arg12); 
@@ -807,11 +807,11 @@ namespace DebugTerminal.AntlrParser {
 				{
 					PushFollow(FOLLOW_argModExp_in_arg1030);
 					argMod14 = argModExp();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return retval;
 					PushFollow(FOLLOW_subExp_in_arg1032);
 					subExp13 = subExp();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return retval;
 					if ( state.backtracking==0 ) {
 						 // CallMod is set on the object returned by subExp, so the modifier
@@ -957,7 +957,7 @@ namespace DebugTerminal.AntlrParser {
 					{
 						PushFollow(FOLLOW_lit_in_litExp1090);
 						lit16 = lit();
-						state.followingStackPointer--;
+						state._fsp--;
 						if (state.failed) return exp;
 						if ( state.backtracking==0 ) {
 							 exp = lit16; 
@@ -981,7 +981,7 @@ namespace DebugTerminal.AntlrParser {
 									Match(input,DOT,FOLLOW_DOT_in_litExp1103); if (state.failed) return exp;
 									PushFollow(FOLLOW_objChainPart_in_litExp1107);
 									objChainPart17 = objChainPart(((litExp_scope)litExp_stack.Peek()).lastChainValue);
-									state.followingStackPointer--;
+									state._fsp--;
 									if (state.failed) return exp;
 									if ( state.backtracking==0 ) {
 										 exp = objChainPart17; 
@@ -1011,7 +1011,7 @@ namespace DebugTerminal.AntlrParser {
 						// value.
 						PushFollow(FOLLOW_objChainPart_in_litExp1140);
 						objChainPart17 = objChainPart(((litExp_scope)litExp_stack.Peek()).lastChainValue);
-						state.followingStackPointer--;
+						state._fsp--;
 						if (state.failed) return exp;
 						if ( state.backtracking==0 ) {
 							 exp = objChainPart17; 
@@ -1035,7 +1035,7 @@ namespace DebugTerminal.AntlrParser {
 									Match(input,DOT,FOLLOW_DOT_in_litExp1158); if (state.failed) return exp;
 									PushFollow(FOLLOW_objChainPart_in_litExp1162);
 									objChainPart17 = objChainPart(((litExp_scope)litExp_stack.Peek()).lastChainValue);
-									state.followingStackPointer--;
+									state._fsp--;
 									if (state.failed) return exp;
 									if ( state.backtracking==0 ) {
 										 exp = objChainPart17; 

@@ -4,7 +4,6 @@ namespace DebugTerminal.AntlrParser {
   using System;
   using System.Text.RegularExpressions;
   using DebugTerminal.Exps;
-  using DebugTerminal.Misc;
   using Antlr.Runtime;
 
   using Antlr.Runtime.Tree;
@@ -93,10 +92,10 @@ namespace DebugTerminal.AntlrParser {
     	            {
     	            	PushFollow(FOLLOW_boolLit_in_lit1185);
     	            	// Every sub-rule call is bracketed by PushFollow and
-    	            	// followingStackPointer--, keeping the follow stack balanced for error
+    	            	// _fsp--, keeping the follow stack balanced for error
     	            	// recovery. The decrement must run before the early return on failure.
     	            	b = boolLit();
-    	            	state.followingStackPointer--;
+    	            	state._fsp--;
     	            	if (state.failed) return e;
     	            	// Assigning e only when backtracking == 0 means the result is null
     	            	// throughout speculative parsing. The caller must not depend on the value
@@ -113,7 +112,7 @@ namespace DebugTerminal.AntlrParser {
     	            {
     	            	PushFollow(FOLLOW_numLit_in_lit1192);
     	            	numLit2 = numLit();
-    	            	state.followingStackPointer--;
+    	            	state._fsp--;
     	            	if (state.failed) return e;
     	            	if ( state.backtracking == 0 ) 
     	            	{
@@ -127,7 +126,7 @@ namespace DebugTerminal.AntlrParser {
     	            {
     	            	PushFollow(FOLLOW_strLit_in_lit1199);
     	            	strLit3 = strLit();
-    	            	state.followingStackPointer--;
+    	            	state._fsp--;
     	            	if (state.failed) return e;
     	            	if ( state.backtracking == 0 ) 
     	            	{
@@ -141,7 +140,7 @@ namespace DebugTerminal.AntlrParser {
     	            {
     	            	PushFollow(FOLLOW_charLit_in_lit1206);
     	            	charLit4 = charLit();
-    	            	state.followingStackPointer--;
+    	            	state._fsp--;
     	            	if (state.failed) return e;
     	            	if ( state.backtracking == 0 ) 
     	            	{
@@ -155,7 +154,7 @@ namespace DebugTerminal.AntlrParser {
     	            {
     	            	PushFollow(FOLLOW_nullLit_in_lit1213);
     	            	nullLit();
-    	            	state.followingStackPointer--;
+    	            	state._fsp--;
     	            	if (state.failed) return e;
     	            	if ( state.backtracking == 0 ) 
     	            	{
@@ -172,7 +171,7 @@ namespace DebugTerminal.AntlrParser {
     	            {
     	            	PushFollow(FOLLOW_termConst_in_lit1220);
     	            	termConst5 = termConst();
-    	            	state.followingStackPointer--;
+    	            	state._fsp--;
     	            	if (state.failed) return e;
     	            	if ( state.backtracking == 0 ) 
     	            	{
@@ -521,7 +520,7 @@ namespace DebugTerminal.AntlrParser {
         	// surrounding synpred rewinds any input consumed.
         	PushFollow(FOLLOW_assign_in_synpred1_xdt135);
         	assign();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -540,14 +539,14 @@ namespace DebugTerminal.AntlrParser {
         {
         	PushFollow(FOLLOW_identChainList_in_synpred2_xdt162);
         	identChainList16 = identChainList();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	// Token type 31 is the '=' in the grammar comment above; the other fragments use 32
         	// and 35–38 for the compound operators, with 33 and 34 for the parentheses of a cast.
         	Match(input,31,FOLLOW_31_in_synpred2_xdt164); if (state.failed) return ;
         	PushFollow(FOLLOW_subExp_in_synpred2_xdt166);
         	subExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -564,7 +563,7 @@ namespace DebugTerminal.AntlrParser {
         	Match(input,33,FOLLOW_33_in_synpred3_xdt180); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred3_xdt182);
         	typeExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,34,FOLLOW_34_in_synpred3_xdt184); if (state.failed) return ;
 
@@ -584,7 +583,7 @@ namespace DebugTerminal.AntlrParser {
         {
         	PushFollow(FOLLOW_identChainList_in_synpred4_xdt175);
         	identChainList17 = identChainList();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,32,FOLLOW_32_in_synpred4_xdt177); if (state.failed) return ;
         	// dfa30 decides whether '(' starts an optional type cast or the right-hand subExp
@@ -599,7 +598,7 @@ namespace DebugTerminal.AntlrParser {
         	        	Match(input,33,FOLLOW_33_in_synpred4_xdt180); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred4_xdt182);
         	        	typeExp();
-        	        	state.followingStackPointer--;
+        	        	state._fsp--;
         	        	if (state.failed) return ;
         	        	Match(input,34,FOLLOW_34_in_synpred4_xdt184); if (state.failed) return ;
 
@@ -610,7 +609,7 @@ namespace DebugTerminal.AntlrParser {
 
         	PushFollow(FOLLOW_subExp_in_synpred4_xdt188);
         	subExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -625,7 +624,7 @@ namespace DebugTerminal.AntlrParser {
         	Match(input,33,FOLLOW_33_in_synpred5_xdt205); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred5_xdt207);
         	typeExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,34,FOLLOW_34_in_synpred5_xdt209); if (state.failed) return ;
 
@@ -644,7 +643,7 @@ namespace DebugTerminal.AntlrParser {
         {
         	PushFollow(FOLLOW_identChainList_in_synpred6_xdt200);
         	identChainList18 = identChainList();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,35,FOLLOW_35_in_synpred6_xdt202); if (state.failed) return ;
         	alt31 = dfa31.Predict(input);
@@ -656,7 +655,7 @@ namespace DebugTerminal.AntlrParser {
         	        	Match(input,33,FOLLOW_33_in_synpred6_xdt205); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred6_xdt207);
         	        	typeExp();
-        	        	state.followingStackPointer--;
+        	        	state._fsp--;
         	        	if (state.failed) return ;
         	        	Match(input,34,FOLLOW_34_in_synpred6_xdt209); if (state.failed) return ;
 
@@ -667,7 +666,7 @@ namespace DebugTerminal.AntlrParser {
 
         	PushFollow(FOLLOW_subExp_in_synpred6_xdt213);
         	subExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -682,7 +681,7 @@ namespace DebugTerminal.AntlrParser {
         	Match(input,33,FOLLOW_33_in_synpred7_xdt230); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred7_xdt232);
         	typeExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,34,FOLLOW_34_in_synpred7_xdt234); if (state.failed) return ;
 
@@ -701,7 +700,7 @@ namespace DebugTerminal.AntlrParser {
         {
         	PushFollow(FOLLOW_identChainList_in_synpred8_xdt225);
         	identChainList19 = identChainList();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,36,FOLLOW_36_in_synpred8_xdt227); if (state.failed) return ;
         	alt32 = dfa32.Predict(input);
@@ -713,7 +712,7 @@ namespace DebugTerminal.AntlrParser {
         	        	Match(input,33,FOLLOW_33_in_synpred8_xdt230); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred8_xdt232);
         	        	typeExp();
-        	        	state.followingStackPointer--;
+        	        	state._fsp--;
         	        	if (state.failed) return ;
         	        	Match(input,34,FOLLOW_34_in_synpred8_xdt234); if (state.failed) return ;
 
@@ -724,7 +723,7 @@ namespace DebugTerminal.AntlrParser {
 
         	PushFollow(FOLLOW_subExp_in_synpred8_xdt238);
         	subExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -739,7 +738,7 @@ namespace DebugTerminal.AntlrParser {
         	Match(input,33,FOLLOW_33_in_synpred9_xdt255); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred9_xdt257);
         	typeExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,34,FOLLOW_34_in_synpred9_xdt259); if (state.failed) return ;
 
@@ -758,7 +757,7 @@ namespace DebugTerminal.AntlrParser {
         {
         	PushFollow(FOLLOW_identChainList_in_synpred10_xdt250);
         	identChainList20 = identChainList();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,37,FOLLOW_37_in_synpred10_xdt252); if (state.failed) return ;
         	alt33 = dfa33.Predict(input);
@@ -770,7 +769,7 @@ namespace DebugTerminal.AntlrParser {
         	        	Match(input,33,FOLLOW_33_in_synpred10_xdt255); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred10_xdt257);
         	        	typeExp();
-        	        	state.followingStackPointer--;
+        	        	state._fsp--;
         	        	if (state.failed) return ;
         	        	Match(input,34,FOLLOW_34_in_synpred10_xdt259); if (state.failed) return ;
 
@@ -781,7 +780,7 @@ namespace DebugTerminal.AntlrParser {
 
         	PushFollow(FOLLOW_subExp_in_synpred10_xdt263);
         	subExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -796,7 +795,7 @@ namespace DebugTerminal.AntlrParser {
         	Match(input,33,FOLLOW_33_in_synpred11_xdt280); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred11_xdt282);
         	typeExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,34,FOLLOW_34_in_synpred11_xdt284); if (state.failed) return ;
 
@@ -815,7 +814,7 @@ namespace DebugTerminal.AntlrParser {
         {
         	PushFollow(FOLLOW_identChainList_in_synpred12_xdt275);
         	identChainList21 = identChainList();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,38,FOLLOW_38_in_synpred12_xdt277); if (state.failed) return ;
         	alt34 = dfa34.Predict(input);
@@ -827,7 +826,7 @@ namespace DebugTerminal.AntlrParser {
         	        	Match(input,33,FOLLOW_33_in_synpred12_xdt280); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred12_xdt282);
         	        	typeExp();
-        	        	state.followingStackPointer--;
+        	        	state._fsp--;
         	        	if (state.failed) return ;
         	        	Match(input,34,FOLLOW_34_in_synpred12_xdt284); if (state.failed) return ;
 
@@ -838,7 +837,7 @@ namespace DebugTerminal.AntlrParser {
 
         	PushFollow(FOLLOW_subExp_in_synpred12_xdt288);
         	subExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -853,7 +852,7 @@ namespace DebugTerminal.AntlrParser {
         	Match(input,33,FOLLOW_33_in_synpred13_xdt305); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred13_xdt307);
         	typeExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,34,FOLLOW_34_in_synpred13_xdt309); if (state.failed) return ;
 
@@ -872,12 +871,12 @@ namespace DebugTerminal.AntlrParser {
         	Match(input,33,FOLLOW_33_in_synpred28_xdt668); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred28_xdt670);
         	typeExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
         	Match(input,34,FOLLOW_34_in_synpred28_xdt672); if (state.failed) return ;
         	PushFollow(FOLLOW_unaryExp_in_synpred28_xdt674);
         	unaryExp();
-        	state.followingStackPointer--;
+        	state._fsp--;
         	if (state.failed) return ;
 
         }
@@ -1151,8 +1150,8 @@ namespace DebugTerminal.AntlrParser {
 
 
 	/// <summary>
-	/// The DFA objects must exist before any rule that calls Predict runs. Each special-state
-	/// handler is attached right after its DFA, so that states needing a syntactic predicate can
+	/// The DFA objects must exist before any rule that calls Predict runs. Each DFA is handed its
+	/// special-state handler when it is made, so that states needing a syntactic predicate can
 	/// call back into this parser.
 	/// </summary>
 	private void InitializeCyclicDFAs()
@@ -1169,18 +1168,6 @@ namespace DebugTerminal.AntlrParser {
     	this.dfa32 = new DFA32(this);
     	this.dfa33 = new DFA33(this);
     	this.dfa34 = new DFA34(this);
-	    this.dfa1.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA1_SpecialStateTransition);
-	    this.dfa2.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA2_SpecialStateTransition);
-	    this.dfa3.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA3_SpecialStateTransition);
-	    this.dfa4.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA4_SpecialStateTransition);
-	    this.dfa5.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA5_SpecialStateTransition);
-	    this.dfa6.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA6_SpecialStateTransition);
-	    this.dfa7.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA7_SpecialStateTransition);
-	    this.dfa30.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA30_SpecialStateTransition);
-	    this.dfa31.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA31_SpecialStateTransition);
-	    this.dfa32.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA32_SpecialStateTransition);
-	    this.dfa33.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA33_SpecialStateTransition);
-	    this.dfa34.specialStateTransitionHandler = new DFA.SpecialStateTransitionHandler(DFA34_SpecialStateTransition);
 	}
 
 
@@ -1197,7 +1184,7 @@ namespace DebugTerminal.AntlrParser {
                	case 0 : 
                		int LA1_0 = input.LA(1);
                		 
-               		int index1_0 = input.Index();
+               		int index1_0 = input.Index;
                		// Rewind() with no argument returns to the last Mark(), which the DFA
                		// predictor set before asking for this special state. Seek then restores the
                		// position saved just above, so the syntactic predicate consumes no input

@@ -1,6 +1,5 @@
 using System;
 using AT = Antlr.Runtime;
-using DebugTerminal.XDT;
 
 namespace DebugTerminal.AntlrParser {
     internal partial class xdtParser : AT.Parser {
@@ -9,7 +8,7 @@ namespace DebugTerminal.AntlrParser {
             s_4[0] = "<invalid>"; s_4[1] = "<EOR>"; s_4[2] = "<DOWN>"; s_4[3] = "<UP>"; s_4[4] = "SEMI"; s_4[5] = "DOT"; s_4[6] = "ID"; s_4[7] = "REF"; s_4[8] = "OUT"; s_4[9] = "CH_INT"; s_4[EINT] = "EINT"; s_4[EFLT] = "EFLT"; s_4[INT] = "INT"; s_4[FLT] = "FLT"; s_4[INTWITHSUFFIX] = "INTWITHSUFFIX"; s_4[FLTWITHSUFFIX] = "FLTWITHSUFFIX"; s_4[BOOL] = "BOOL"; s_4[STR] = "STR"; s_4[CHAR] = "CHAR"; s_4[NULL] = "NULL"; s_4[TERMCONST] = "TERMCONST"; s_4[OCT_DIGIT] = "OCT_DIGIT"; s_4[DIGIT] = "DIGIT"; s_4[HEX_DIGIT] = "HEX_DIGIT"; s_4[LETTER] = "LETTER"; s_4[ESC_SEQ] = "ESC_SEQ"; s_4[IDENT_START] = "IDENT_START"; s_4[IDENT_CONT] = "IDENT_CONT"; s_4[WHITESPACE] = "WHITESPACE"; s_4[COMMENT] = "COMMENT"; s_4[WS] = "WS"; s_4[T__31] = "'='"; s_4[T__32] = "'+='"; s_4[T__33] = "'('"; s_4[T__34] = "')'"; s_4[T__35] = "'-='"; s_4[T__36] = "'*='"; s_4[T__37] = "'/='"; s_4[T__38] = "'%='"; s_4[T__39] = "'**='"; s_4[T__40] = "'+'"; s_4[T__41] = "'-'"; s_4[T__42] = "'*'"; s_4[T__43] = "'/'"; s_4[T__44] = "'%'"; s_4[T__45] = "'**'"; s_4[T__46] = "'new'"; s_4[T__47] = "'['"; s_4[T__48] = "']'"; s_4[T__49] = "','"; tokenNames = s_4;
 
             System.String[] DFA1_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -32,14 +31,14 @@ namespace DebugTerminal.AntlrParser {
             DFA1_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA1_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA1_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA1_accept = AT.DFA.UnpackEncodedString("");
-            DFA1_special = AT.DFA.UnpackEncodedString("");
-            DFA1_transition = AT.DFA.UnpackEncodedStringArray(DFA1_transitionS);
+            DFA1_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA1_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA1_transition = UnpackEncodedStringArray(DFA1_transitionS);
 
 
 
             System.String[] DFA2_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -62,14 +61,14 @@ namespace DebugTerminal.AntlrParser {
             DFA2_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA2_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA2_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA2_accept = AT.DFA.UnpackEncodedString("");
-            DFA2_special = AT.DFA.UnpackEncodedString("");
-            DFA2_transition = AT.DFA.UnpackEncodedStringArray(DFA2_transitionS);
+            DFA2_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA2_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA2_transition = UnpackEncodedStringArray(DFA2_transitionS);
 
 
 
             System.String[] DFA3_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -92,14 +91,14 @@ namespace DebugTerminal.AntlrParser {
             DFA3_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA3_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA3_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA3_accept = AT.DFA.UnpackEncodedString("");
-            DFA3_special = AT.DFA.UnpackEncodedString("");
-            DFA3_transition = AT.DFA.UnpackEncodedStringArray(DFA3_transitionS);
+            DFA3_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA3_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA3_transition = UnpackEncodedStringArray(DFA3_transitionS);
 
 
 
             System.String[] DFA4_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -122,14 +121,14 @@ namespace DebugTerminal.AntlrParser {
             DFA4_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA4_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA4_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA4_accept = AT.DFA.UnpackEncodedString("");
-            DFA4_special = AT.DFA.UnpackEncodedString("");
-            DFA4_transition = AT.DFA.UnpackEncodedStringArray(DFA4_transitionS);
+            DFA4_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA4_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA4_transition = UnpackEncodedStringArray(DFA4_transitionS);
 
 
 
             System.String[] DFA5_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -152,14 +151,14 @@ namespace DebugTerminal.AntlrParser {
             DFA5_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA5_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA5_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA5_accept = AT.DFA.UnpackEncodedString("");
-            DFA5_special = AT.DFA.UnpackEncodedString("");
-            DFA5_transition = AT.DFA.UnpackEncodedStringArray(DFA5_transitionS);
+            DFA5_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA5_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA5_transition = UnpackEncodedStringArray(DFA5_transitionS);
 
 
 
             System.String[] DFA6_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -182,14 +181,14 @@ namespace DebugTerminal.AntlrParser {
             DFA6_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA6_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA6_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA6_accept = AT.DFA.UnpackEncodedString("");
-            DFA6_special = AT.DFA.UnpackEncodedString("");
-            DFA6_transition = AT.DFA.UnpackEncodedStringArray(DFA6_transitionS);
+            DFA6_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA6_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA6_transition = UnpackEncodedStringArray(DFA6_transitionS);
 
 
 
             System.String[] DFA7_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -212,14 +211,14 @@ namespace DebugTerminal.AntlrParser {
             DFA7_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA7_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA7_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA7_accept = AT.DFA.UnpackEncodedString("");
-            DFA7_special = AT.DFA.UnpackEncodedString("");
-            DFA7_transition = AT.DFA.UnpackEncodedStringArray(DFA7_transitionS);
+            DFA7_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA7_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA7_transition = UnpackEncodedStringArray(DFA7_transitionS);
 
 
 
             System.String[] DFA30_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -242,14 +241,14 @@ namespace DebugTerminal.AntlrParser {
             DFA30_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA30_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA30_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA30_accept = AT.DFA.UnpackEncodedString("");
-            DFA30_special = AT.DFA.UnpackEncodedString("");
-            DFA30_transition = AT.DFA.UnpackEncodedStringArray(DFA30_transitionS);
+            DFA30_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA30_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA30_transition = UnpackEncodedStringArray(DFA30_transitionS);
 
 
 
             System.String[] DFA31_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -272,14 +271,14 @@ namespace DebugTerminal.AntlrParser {
             DFA31_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA31_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA31_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA31_accept = AT.DFA.UnpackEncodedString("");
-            DFA31_special = AT.DFA.UnpackEncodedString("");
-            DFA31_transition = AT.DFA.UnpackEncodedStringArray(DFA31_transitionS);
+            DFA31_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA31_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA31_transition = UnpackEncodedStringArray(DFA31_transitionS);
 
 
 
             System.String[] DFA32_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -302,14 +301,14 @@ namespace DebugTerminal.AntlrParser {
             DFA32_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA32_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA32_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA32_accept = AT.DFA.UnpackEncodedString("");
-            DFA32_special = AT.DFA.UnpackEncodedString("");
-            DFA32_transition = AT.DFA.UnpackEncodedStringArray(DFA32_transitionS);
+            DFA32_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA32_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA32_transition = UnpackEncodedStringArray(DFA32_transitionS);
 
 
 
             System.String[] DFA33_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -332,14 +331,14 @@ namespace DebugTerminal.AntlrParser {
             DFA33_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA33_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA33_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA33_accept = AT.DFA.UnpackEncodedString("");
-            DFA33_special = AT.DFA.UnpackEncodedString("");
-            DFA33_transition = AT.DFA.UnpackEncodedStringArray(DFA33_transitionS);
+            DFA33_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA33_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA33_transition = UnpackEncodedStringArray(DFA33_transitionS);
 
 
 
             System.String[] DFA34_transitionS4 = {
-				",	\xFFFF",
+				"",
 				"\x0001\xFFFF",
 				"",
 				"",
@@ -362,9 +361,9 @@ namespace DebugTerminal.AntlrParser {
             DFA34_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA34_min = AT.DFA.UnpackEncodedStringToUnsignedChars("");
             DFA34_max = AT.DFA.UnpackEncodedStringToUnsignedChars("");
-            DFA34_accept = AT.DFA.UnpackEncodedString("");
-            DFA34_special = AT.DFA.UnpackEncodedString("");
-            DFA34_transition = AT.DFA.UnpackEncodedStringArray(DFA34_transitionS);
+            DFA34_accept = AT.DFA.UnpackEncodedString("\x02\xFFFF\x01\x02\x0D\xFFFF\x01\x01");
+            DFA34_special = AT.DFA.UnpackEncodedString("\x01\x00\x10\xFFFF");
+            DFA34_transition = UnpackEncodedStringArray(DFA34_transitionS);
 
 
             ulong[] FOLLOW_subExp_in_exp115_bits = new ulong[] { 16UL };

@@ -13,6 +13,7 @@ using Antlr.Runtime;
 using System.Collections.Generic;
 using DebugTerminal;
 using DebugTerminal.Exps;
+using DebugTerminal.Enums;
 
 
 internal partial class xdtParser : Parser
@@ -73,7 +74,7 @@ internal partial class xdtParser : Parser
             {
             	PushFollow(FOLLOW_subExp_in_exp115);
             	e = subExp();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	if (state.failed) return c;
             	Match(input,SEMI,FOLLOW_SEMI_in_exp117); if (state.failed) return c;
             	// Actions only run when no speculative parse is active. The backtracking
@@ -120,7 +121,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_assign_in_subExp135);
                     	e = assign();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -134,7 +135,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_nonAssign_in_subExp143);
                     	s = nonAssign();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -204,7 +205,7 @@ internal partial class xdtParser : Parser
             // among them. The synpred checks try each form in turn until one matches.
             int LA10_1 = input.LA(1);
 
-            if ( (LA10_1 == IDENT) )
+            if ( (LA10_1 == ID) )
             {
                 int LA10_2 = input.LA(2);
 
@@ -257,12 +258,12 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign162);
                     	e = identChainList();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,31,FOLLOW_31_in_assign164); if (state.failed) return c;
                     	PushFollow(FOLLOW_subExp_in_assign166);
                     	s = subExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -278,7 +279,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign175);
                     	e = identChainList();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,32,FOLLOW_32_in_assign177); if (state.failed) return c;
                     	// Xdt.g:82:3: ( '[' y= typeExp ']' )?
@@ -294,7 +295,7 @@ internal partial class xdtParser : Parser
                     	        	Match(input,33,FOLLOW_33_in_assign180); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign182);
                     	        	y = typeExp();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return c;
                     	        	Match(input,34,FOLLOW_34_in_assign184); if (state.failed) return c;
 
@@ -305,7 +306,7 @@ internal partial class xdtParser : Parser
 
                     	PushFollow(FOLLOW_subExp_in_assign188);
                     	x = subExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -339,7 +340,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign200);
                     	e = identChainList();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,35,FOLLOW_35_in_assign202); if (state.failed) return c;
                     	// Xdt.g:91:3: ( '[' a_y= typeExp ']' )?
@@ -353,7 +354,7 @@ internal partial class xdtParser : Parser
                     	        	Match(input,33,FOLLOW_33_in_assign205); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign207);
                     	        	a_y = typeExp();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return c;
                     	        	Match(input,34,FOLLOW_34_in_assign209); if (state.failed) return c;
 
@@ -364,7 +365,7 @@ internal partial class xdtParser : Parser
 
                     	PushFollow(FOLLOW_subExp_in_assign213);
                     	a_s = subExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -390,7 +391,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign225);
                     	e = identChainList();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,36,FOLLOW_36_in_assign227); if (state.failed) return c;
                     	// Xdt.g:100:3: ( '[' b_y= typeExp ']' )?
@@ -404,7 +405,7 @@ internal partial class xdtParser : Parser
                     	        	Match(input,33,FOLLOW_33_in_assign230); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign232);
                     	        	b_y = typeExp();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return c;
                     	        	Match(input,34,FOLLOW_34_in_assign234); if (state.failed) return c;
 
@@ -415,7 +416,7 @@ internal partial class xdtParser : Parser
 
                     	PushFollow(FOLLOW_subExp_in_assign238);
                     	b_s = subExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -440,7 +441,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign250);
                     	e = identChainList();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,37,FOLLOW_37_in_assign252); if (state.failed) return c;
                     	// Xdt.g:109:3: ( '[' c_y= typeExp ']' )?
@@ -454,7 +455,7 @@ internal partial class xdtParser : Parser
                     	        	Match(input,33,FOLLOW_33_in_assign255); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign257);
                     	        	c_y = typeExp();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return c;
                     	        	Match(input,34,FOLLOW_34_in_assign259); if (state.failed) return c;
 
@@ -465,7 +466,7 @@ internal partial class xdtParser : Parser
 
                     	PushFollow(FOLLOW_subExp_in_assign263);
                     	c_s = subExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -491,7 +492,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign275);
                     	e = identChainList();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,38,FOLLOW_38_in_assign277); if (state.failed) return c;
                     	// Xdt.g:118:3: ( '[' d_y= typeExp ']' )?
@@ -505,7 +506,7 @@ internal partial class xdtParser : Parser
                     	        	Match(input,33,FOLLOW_33_in_assign280); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign282);
                     	        	d_y = typeExp();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return c;
                     	        	Match(input,34,FOLLOW_34_in_assign284); if (state.failed) return c;
 
@@ -516,7 +517,7 @@ internal partial class xdtParser : Parser
 
                     	PushFollow(FOLLOW_subExp_in_assign288);
                     	d_s = subExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -541,7 +542,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign300);
                     	e = identChainList();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,39,FOLLOW_39_in_assign302); if (state.failed) return c;
                     	// Xdt.g:127:3: ( '[' e_y= typeExp ']' )?
@@ -555,7 +556,7 @@ internal partial class xdtParser : Parser
                     	        	Match(input,33,FOLLOW_33_in_assign305); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign307);
                     	        	e_y = typeExp();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return c;
                     	        	Match(input,34,FOLLOW_34_in_assign309); if (state.failed) return c;
 
@@ -566,7 +567,7 @@ internal partial class xdtParser : Parser
 
                     	PushFollow(FOLLOW_subExp_in_assign313);
                     	e_s = subExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -616,7 +617,7 @@ internal partial class xdtParser : Parser
             {
             	PushFollow(FOLLOW_addExp_in_nonAssign332);
             	e = addExp();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	if (state.failed) return c;
             	if ( state.backtracking == 0 )
             	{
@@ -652,7 +653,7 @@ internal partial class xdtParser : Parser
             {
             	PushFollow(FOLLOW_multExp_in_addExp350);
             	e = multExp();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	if (state.failed) return c;
             	if ( state.backtracking == 0 )
             	{
@@ -685,7 +686,7 @@ internal partial class xdtParser : Parser
             			    	Match(input,40,FOLLOW_40_in_addExp359); if (state.failed) return c;
             			    	PushFollow(FOLLOW_multExp_in_addExp363);
             			    	e = multExp();
-            			    	state.followingStackPointer--;
+            			    	state._fsp--;
             			    	if (state.failed) return c;
             			    	if ( state.backtracking == 0 )
             			    	{
@@ -700,7 +701,7 @@ internal partial class xdtParser : Parser
             			    	Match(input,41,FOLLOW_41_in_addExp379); if (state.failed) return c;
             			    	PushFollow(FOLLOW_multExp_in_addExp383);
             			    	e = multExp();
-            			    	state.followingStackPointer--;
+            			    	state._fsp--;
             			    	if (state.failed) return c;
             			    	if ( state.backtracking == 0 )
             			    	{
@@ -745,7 +746,7 @@ internal partial class xdtParser : Parser
             {
             	PushFollow(FOLLOW_powExp_in_multExp407);
             	e = powExp();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	if (state.failed) return c;
             	if ( state.backtracking == 0 )
             	{
@@ -784,7 +785,7 @@ internal partial class xdtParser : Parser
             			    	Match(input,42,FOLLOW_42_in_multExp417); if (state.failed) return c;
             			    	PushFollow(FOLLOW_powExp_in_multExp421);
             			    	e = powExp();
-            			    	state.followingStackPointer--;
+            			    	state._fsp--;
             			    	if (state.failed) return c;
             			    	if ( state.backtracking == 0 )
             			    	{
@@ -799,7 +800,7 @@ internal partial class xdtParser : Parser
             			    	Match(input,43,FOLLOW_43_in_multExp435); if (state.failed) return c;
             			    	PushFollow(FOLLOW_powExp_in_multExp439);
             			    	e = powExp();
-            			    	state.followingStackPointer--;
+            			    	state._fsp--;
             			    	if (state.failed) return c;
             			    	if ( state.backtracking == 0 )
             			    	{
@@ -814,7 +815,7 @@ internal partial class xdtParser : Parser
             			    	Match(input,44,FOLLOW_44_in_multExp453); if (state.failed) return c;
             			    	PushFollow(FOLLOW_powExp_in_multExp457);
             			    	e = powExp();
-            			    	state.followingStackPointer--;
+            			    	state._fsp--;
             			    	if (state.failed) return c;
             			    	if ( state.backtracking == 0 )
             			    	{
@@ -876,7 +877,7 @@ internal partial class xdtParser : Parser
             {
             	PushFollow(FOLLOW_unaryExp_in_powExp495);
             	e = unaryExp();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	if (state.failed) return c;
             	if ( state.backtracking == 0 )
             	{
@@ -903,7 +904,7 @@ internal partial class xdtParser : Parser
             			    	Match(input,45,FOLLOW_45_in_powExp509); if (state.failed) return c;
             			    	PushFollow(FOLLOW_unaryExp_in_powExp513);
             			    	s = unaryExp();
-            			    	state.followingStackPointer--;
+            			    	state._fsp--;
             			    	if (state.failed) return c;
             			    	if ( state.backtracking == 0 )
             			    	{
@@ -1062,7 +1063,7 @@ internal partial class xdtParser : Parser
 
             	PushFollow(FOLLOW_unaryExpPart_in_unaryExp549);
             	e = unaryExpPart();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	if (state.failed) return c;
             	if ( state.backtracking == 0 )
             	{
@@ -1117,23 +1118,23 @@ internal partial class xdtParser : Parser
             int alt13 = 4;
             switch ( input.LA(1) ) 
             {
-            case BOOL:
+            case CH_INT:
+            case EINT:
+            case EFLT:
             case INT:
             case FLT:
-            case DBL:
-            case BYTE:
-            case SBYTE:
-            case SHORT:
-            case USHORT:
-            case UINT:
-            case LONG:
-            case ULONG:
+            case INTWITHSUFFIX:
+            case FLTWITHSUFFIX:
+            case BOOL:
             case STR:
+            case CHAR:
+            case NULL:
+            case TERMCONST:
             	{
                 alt13 = 1;
                 }
                 break;
-            case IDENT:
+            case ID:
             	{
                 alt13 = 2;
                 }
@@ -1163,7 +1164,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_litExp_in_unaryExpPart565);
                     	e = litExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -1180,7 +1181,7 @@ internal partial class xdtParser : Parser
                     	// Terminal.RootDebugInstance, so names are looked up on the game's root
                     	// debug object.
                     	s = objChainList(Terminal.RootDebugInstance);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -1194,7 +1195,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_castOrParenExp_in_unaryExpPart588);
                     	x = castOrParenExp();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{
@@ -1208,7 +1209,7 @@ internal partial class xdtParser : Parser
                     {
                     	PushFollow(FOLLOW_objCon_in_unaryExpPart601);
                     	y = objCon();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return c;
                     	if ( state.backtracking == 0 )
                     	{

@@ -11,7 +11,8 @@ namespace DebugTerminal.Enums
         SUB,
         MUL,
         DIV,
-        MOD
+        MOD,
+        POW
     }
     #endregion
 }

@@ -1,0 +1,30 @@
+using System;
+using Antlr.Runtime;
+using DebugTerminal.AntlrParser;
+using DebugTerminal.Exps;
+
+namespace DebugTerminal
+{
+    /// <summary>
+    /// The debug terminal: evaluates each statement typed into it against the game's objects.
+    /// </summary>
+    public static class Terminal
+    {
+        /// <summary>
+        /// Wraps the object the game hands in; every identifier chain of a statement starts here.
+        /// </summary>
+        public static XdtObject RootDebugInstance { get; set; }
+
+        /// <summary>
+        /// Evaluates one statement, ending in ';', and returns its value. A statement that cannot
+        /// be evaluated throws XdtLogicException; one that cannot be parsed, the lexer's or the
+        /// parser's own exception.
+        /// </summary>
+        public static Object Evaluate(String statement)
+        {
+            xdtParser parser = new xdtParser(new CommonTokenStream(new xdtLexer(new ANTLRStringStream(statement))));
+            XdtObject result = parser.exp();
+            return result == null ? null : result.Value;
+        }
+    }
+}
