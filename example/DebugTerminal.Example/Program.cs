@@ -52,6 +52,7 @@ namespace DebugTerminal.Example
         public Player Player = new Player();
         public int[] Scores = { 10, 20, 30 };
         public List<String> Items = new List<String> { "sword", "shield" };
+        public List<Point> Waypoints = new List<Point> { new Point(0, 0) };
         public Dictionary<String, int> Ammo = new Dictionary<String, int> { { "arrows", 12 } };
         public int Level { get; set; } = 1;
         private int Secret { get { return 42; } }
@@ -65,6 +66,11 @@ namespace DebugTerminal.Example
         public void Reset()
         {
             Score = 0;
+        }
+
+        public Player GetPlayer()
+        {
+            return Player;
         }
 
         public bool TryDouble(int value, out int result)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using DebugTerminal.Example;
 using DebugTerminal.Exps;
 using Xunit;
 
@@ -9,49 +10,10 @@ using Xunit;
 
 namespace DebugTerminal.Tests
 {
-    public struct Point
-    {
-        public int X, Y;
-
-        public Point(int x, int y)
-        {
-            X = x;
-            Y = y;
-        }
-    }
-
-    public class Player
-    {
-        public String Name = "Hero";
-        public Point Position = new Point(3, 4);
-    }
-
-    public class Root
-    {
-        public int Score = 5;
-        public int Health = 100;
-        public float Speed = 1.5f;
-        public Player Player = new Player();
-        public Point Pos = new Point(1, 2);
-        public int[] Scores = { 10, 20, 30 };
-        public List<String> Items = new List<String> { "sword", "shield" };
-        public List<Point> Points = new List<Point> { new Point(0, 0) };
-        public Dictionary<String, int> Ammo = new Dictionary<String, int> { { "arrows", 12 } };
-        public int Level { get; set; } = 1;
-        public String Title { get { return "Level " + Level; } }
-        private int Secret { get { return 42; } }
-
-        public int Add(int a, int b) { return a + b; }
-        public void Reset() { Score = 0; }
-        public Player GetPlayer() { return Player; }
-        public void Double(int value, out int result) { result = value * 2; }
-        public void Increment(ref int value) { value++; }
-        public void Fail() { throw new InvalidOperationException("failed inside"); }
-    }
-
     public class TerminalTests
     {
-        private readonly Root root = new Root();
+        // The example host's own root object.
+        private readonly Game root = new Game();
 
         public TerminalTests()
         {
@@ -128,7 +90,7 @@ namespace DebugTerminal.Tests
             Assert.Null(Terminal.Evaluate("Reset();"));
             Assert.Equal(0, root.Score);
             Assert.Equal("Hero", Terminal.Evaluate("GetPlayer().Name;"));
-            Terminal.Evaluate("Double(21, out Score);");
+            Assert.Equal(true, Terminal.Evaluate("TryDouble(21, out Score);"));
             Assert.Equal(42, root.Score);
             Terminal.Evaluate("Increment(ref Health);");
             Assert.Equal(101, root.Health);
@@ -153,7 +115,7 @@ namespace DebugTerminal.Tests
             Assert.Equal(-2, Terminal.Evaluate("(int)-2.7;"));
             Assert.Equal(5f, Terminal.Evaluate("(float)Score;"));
             Assert.Equal((byte)7, Terminal.Evaluate("(Byte)7;"));
-            Assert.Equal(new Point(1, 2), Terminal.Evaluate("(Point)Pos;"));
+            Assert.Equal(new Point(3, 4), Terminal.Evaluate("(Point)Player.Position;"));
             Assert.Throws<XdtLogicException>(() => Terminal.Evaluate("(string)Score;"));
             Assert.Throws<XdtLogicException>(() => Terminal.Evaluate("(byte)300;"));
         }
@@ -171,10 +133,8 @@ namespace DebugTerminal.Tests
             Assert.Equal("bow", root.Items[0]);
             Terminal.Evaluate("Player.Position.X = 5;");
             Assert.Equal(5, root.Player.Position.X);
-            Terminal.Evaluate("Pos.Y = 6;");
-            Assert.Equal(6, root.Pos.Y);
-            Terminal.Evaluate("Points[0].X = 8;");
-            Assert.Equal(8, root.Points[0].X);
+            Terminal.Evaluate("Waypoints[0].X = 8;");
+            Assert.Equal(8, root.Waypoints[0].X);
             Terminal.Evaluate("Level = Score = 2;");
             Assert.Equal("Level 2", root.Title);
         }
@@ -186,7 +146,7 @@ namespace DebugTerminal.Tests
         [InlineData("Health /= 3;", 33)]
         [InlineData("Health %= 7;", 2)]
         [InlineData("Health **= 2;", 10000)]
-        [InlineData("Health += (int) 2.5;", 102)]
+        [InlineData("Health += (int) 2.5 + 0.6;", 103)]
         [InlineData("Health -= (1 + 2);", 97)]
         [InlineData("Scores[1] += 2.9;", 22)]
         public void CompoundAssignments(String statement, int expected)
@@ -221,7 +181,7 @@ namespace DebugTerminal.Tests
         [InlineData("Nope();")]
         [InlineData("Add(1);")]
         [InlineData("Increment(Health);")]
-        [InlineData("Fail();")]
+        [InlineData("Items.RemoveAt(5);")]
         [InlineData("Scores[3];")]
         [InlineData("Items[2];")]
         [InlineData("Ammo[\"bolts\"];")]
