@@ -85,7 +85,9 @@ namespace DebugTerminal.AntlrParser {
 			FOLLOW_34_in_synpred13_xdt309, FOLLOW_33_in_synpred28_xdt668, FOLLOW_typeExp_in_synpred28_xdt670,
 			FOLLOW_34_in_synpred28_xdt672, FOLLOW_unaryExp_in_synpred28_xdt674;
 
-		static readonly string[] DFA1_transitionS, DFA2_transitionS, DFA3_transitionS, DFA4_transitionS, DFA5_transitionS, DFA6_transitionS, DFA7_transitionS, DFA30_transitionS, DFA31_transitionS, DFA32_transitionS, DFA33_transitionS, DFA34_transitionS;
+		static readonly string[]
+			DFA1_transitionS, DFA2_transitionS, DFA3_transitionS, DFA4_transitionS, DFA5_transitionS, DFA6_transitionS,
+			DFA7_transitionS, DFA30_transitionS, DFA31_transitionS, DFA32_transitionS, DFA33_transitionS, DFA34_transitionS;
 		static readonly short[]
 			DFA1_eot, DFA1_eof, DFA1_accept, DFA1_special, DFA2_eot, DFA2_eof, DFA2_accept, DFA2_special,
 			DFA3_eot, DFA3_eof, DFA3_accept, DFA3_special, DFA4_eot, DFA4_eof, DFA4_accept, DFA4_special,
@@ -97,7 +99,9 @@ namespace DebugTerminal.AntlrParser {
 			DFA1_min, DFA1_max, DFA2_min, DFA2_max, DFA3_min, DFA3_max, DFA4_min, DFA4_max,
 			DFA5_min, DFA5_max, DFA6_min, DFA6_max, DFA7_min, DFA7_max, DFA30_min, DFA30_max,
 			DFA31_min, DFA31_max, DFA32_min, DFA32_max, DFA33_min, DFA33_max, DFA34_min, DFA34_max;
-		static readonly short[][] DFA1_transition, DFA2_transition, DFA3_transition, DFA4_transition, DFA5_transition, DFA6_transition, DFA7_transition, DFA30_transition, DFA31_transition, DFA32_transition, DFA33_transition, DFA34_transition;
+		static readonly short[][]
+			DFA1_transition, DFA2_transition, DFA3_transition, DFA4_transition, DFA5_transition, DFA6_transition,
+			DFA7_transition, DFA30_transition, DFA31_transition, DFA32_transition, DFA33_transition, DFA34_transition;
 
 		protected DFA dfa1, dfa2, dfa3, dfa4, dfa5, dfa6, dfa7, dfa30, dfa31, dfa32, dfa33, dfa34;
 
