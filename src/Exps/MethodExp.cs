@@ -16,11 +16,20 @@ namespace DebugTerminal.Exps
                 throw new XdtLogicException("Cannot call '" + name + "' on null");
             if (args == null)
                 args = new List<XdtObject>();
-            foreach (MethodInfo method in parent.Value.GetType().GetMethods(IdentifierExp.Members | BindingFlags.FlattenHierarchy))
+            MethodInfo method = null;
+            int fewest = int.MaxValue;
+            foreach (MethodInfo candidate in parent.Value.GetType().GetMethods(IdentifierExp.Members | BindingFlags.FlattenHierarchy))
+            {
+                int conversions = candidate.Name != name || candidate.ContainsGenericParameters ? -1 : Conversions(candidate.GetParameters(), args);
+                if (conversions >= 0 && conversions < fewest)
+                {
+                    method = candidate;
+                    fewest = conversions;
+                }
+            }
+            if (method != null)
             {
                 ParameterInfo[] parameters = method.GetParameters();
-                if (method.Name != name || method.ContainsGenericParameters || !Takes(parameters, args))
-                    continue;
                 Object[] values = new Object[args.Count];
                 for (int i = 0; i < values.Length; i++)
                     values[i] = CastExp.Convert(args[i].Value, ValueType(parameters[i]));
@@ -41,18 +50,23 @@ namespace DebugTerminal.Exps
             throw new XdtLogicException("No method '" + name + "' of " + parent.Value.GetType() + " takes these arguments");
         }
 
-        // Count, types, and a ref or out parameter for each REF or OUT argument.
-        private static bool Takes(ParameterInfo[] parameters, List<XdtObject> args)
+        // Count, types, and a ref or out parameter for each REF or OUT argument, or -1. Else the conversions
+        // the arguments need: 1 to be held as a base type, 2 for a number converted to another number type.
+        private static int Conversions(ParameterInfo[] parameters, List<XdtObject> args)
         {
             if (parameters.Length != args.Count)
-                return false;
+                return -1;
+            int conversions = 0;
             for (int i = 0; i < parameters.Length; i++)
             {
                 CallArgMod mod = !parameters[i].ParameterType.IsByRef ? CallArgMod.NONE : parameters[i].IsOut ? CallArgMod.OUT : CallArgMod.REF;
-                if (mod != args[i].CallMod || !CastExp.Fits(args[i].Value, ValueType(parameters[i])))
-                    return false;
+                Object value = args[i].Value;
+                Type type = ValueType(parameters[i]);
+                if (mod != args[i].CallMod || !CastExp.Fits(value, type))
+                    return -1;
+                conversions += value == null || value.GetType() == type ? 0 : type.IsInstanceOfType(value) ? 1 : 2;
             }
-            return true;
+            return conversions;
         }
 
         private static Type ValueType(ParameterInfo parameter)
