@@ -27,27 +27,25 @@ namespace DebugTerminal.Exps
                     fewest = conversions;
                 }
             }
-            if (method != null)
+            if (method == null)
+                throw new XdtLogicException("No method '" + name + "' of " + parent.Value.GetType() + " takes these arguments");
+            ParameterInfo[] parameters = method.GetParameters();
+            Object[] values = new Object[args.Count];
+            for (int i = 0; i < values.Length; i++)
+                values[i] = CastExp.Convert(args[i].Value, ValueType(parameters[i]));
+            Object result;
+            try
             {
-                ParameterInfo[] parameters = method.GetParameters();
-                Object[] values = new Object[args.Count];
-                for (int i = 0; i < values.Length; i++)
-                    values[i] = CastExp.Convert(args[i].Value, ValueType(parameters[i]));
-                Object result;
-                try
-                {
-                    result = method.Invoke(parent.Value, values);
-                }
-                catch (TargetInvocationException e)
-                {
-                    throw new XdtLogicException(e.InnerException.Message);
-                }
-                for (int i = 0; i < values.Length; i++)
-                    if (args[i].CallMod != CallArgMod.NONE && args[i].Name != null)
-                        AssignExp.Store(args[i].Parent, args[i].Name, args[i].Index, values[i]);
-                return new XdtObject(result);
+                result = method.Invoke(parent.Value, values);
             }
-            throw new XdtLogicException("No method '" + name + "' of " + parent.Value.GetType() + " takes these arguments");
+            catch (TargetInvocationException e)
+            {
+                throw new XdtLogicException(e.InnerException.Message);
+            }
+            for (int i = 0; i < values.Length; i++)
+                if (args[i].CallMod != CallArgMod.NONE && args[i].Name != null)
+                    AssignExp.Store(args[i].Parent, args[i].Name, args[i].Index, values[i]);
+            return new XdtObject(result);
         }
 
         // Count, types, and a ref or out parameter for each REF or OUT argument, or -1. Else the conversions
