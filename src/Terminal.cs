@@ -18,11 +18,18 @@ namespace DebugTerminal
         /// <summary>
         /// Evaluates one statement, ending in ';', and returns its value. A statement that cannot
         /// be evaluated throws XdtLogicException; one that cannot be parsed, the lexer's or the
-        /// parser's own exception.
+        /// parser's own exception, before any part of it is evaluated.
         /// </summary>
         public static Object Evaluate(String statement)
         {
-            xdtParser parser = new xdtParser(new CommonTokenStream(new xdtLexer(new ANTLRStringStream(statement))));
+            // A first pass matches the statement as a syntactic predicate does, running none of its
+            // actions, so a statement that cannot be parsed changes nothing.
+            CommonTokenStream tokens = new CommonTokenStream(new xdtLexer(new ANTLRStringStream(statement)));
+            xdtParser parser = new xdtParser(tokens) { BacktrackingLevel = 1 };
+            parser.exp();
+            if (parser.Failed)
+                throw new RecognitionException(tokens);
+            parser = new xdtParser(new CommonTokenStream(new xdtLexer(new ANTLRStringStream(statement))));
             XdtObject result = parser.exp();
             return result == null ? null : result.Value;
         }

@@ -188,7 +188,7 @@ namespace DebugTerminal
 					case 1:
 						// Palette index: only the listed entries are mapped, and any other index
 						// gives defaultColor.
-						byte index = (byte)(value & 0xF);
+						byte index = (byte)(value & 0xFF);
 						switch (index)
 						{
 							case 2:

@@ -491,9 +491,8 @@ namespace DebugTerminal.AntlrParser {
     	    	{
     	    	   // Each name is compared with string ==, an ordinal value comparison in C#, so
     	    	   // the token text must match the case exactly. A TERMCONST whose text matches
-    	    	   // none of these names leaves e null, and the caller receives null rather than
-    	    	   // an exception.
-    	    	   if((TERMCONST15!=null?TERMCONST15.Text:null)=="#E") e = new XdtObject(Math.E); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#G") e = new XdtObject(9.8); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#PI") e = new XdtObject(Math.PI); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#GC") e = new XdtObject(6.673E-11); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#PHI") e = new XdtObject((1 + Math.Sqrt(5)) / 2); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#GAMMA") e = new XdtObject(0.5772156649); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#C") e = new XdtObject(299792458); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#H") e = new XdtObject(6.62606893E-34); 
+    	    	   // none of these names is reported.
+    	    	   if((TERMCONST15!=null?TERMCONST15.Text:null)=="#E") e = new XdtObject(Math.E); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#G") e = new XdtObject(9.8); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#PI") e = new XdtObject(Math.PI); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#GC") e = new XdtObject(6.673E-11); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#PHI") e = new XdtObject((1 + Math.Sqrt(5)) / 2); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#GAMMA") e = new XdtObject(0.5772156649); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#C") e = new XdtObject(299792458); else if((TERMCONST15!=null?TERMCONST15.Text:null)=="#H") e = new XdtObject(6.62606893E-34); else throw new XdtLogicException("Unknown constant: " + TERMCONST15.Text);
     	    	}
 
     	    }

@@ -57,8 +57,8 @@ internal partial class xdtParser : Parser
     }
 
     /// <summary>
-    /// Top rule: one full statement that must end in SEMI. Without a SEMI the match fails and no
-    /// value is returned.
+    /// Top rule: one full statement that must end in SEMI, with nothing after it. Without a SEMI,
+    /// or with more after it, the match fails and no value is returned.
     /// </summary>
     public XdtObject exp() // throws RecognitionException [1]
     {   
@@ -77,6 +77,7 @@ internal partial class xdtParser : Parser
             	state._fsp--;
             	if (state.failed) return c;
             	Match(input,SEMI,FOLLOW_SEMI_in_exp117); if (state.failed) return c;
+            	Match(input,EOF,null); if (state.failed) return c;
             	// Actions only run when no speculative parse is active. The backtracking
             	// predicates re-enter these rules, and during those passes nothing may be built or
             	// assigned.
@@ -321,9 +322,9 @@ internal partial class xdtParser : Parser
                               	temp = CastExp.Parse(null, y != null ? input.ToString((IToken)y.Start,(IToken)y.Stop) : null, temp);
                           	}
                           	// Converts the result back to the target's runtime type so the
-                          	// assignment stores the same type the target had. If e or its value is
-                          	// null this dereference throws.
-                          	string intType = (e != null ? e.value : null).Value.GetType().ToString();
+                          	// assignment stores the same type the target had. A target holding null
+                          	// keeps the result's own type.
+                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
                           	int i = intType.IndexOf('.');
                           	// Drops everything up to and including the first dot. For example
                           	// "System.Int32" becomes "Int32". A type name with no dot gives
@@ -377,7 +378,7 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, a_y != null ? input.ToString((IToken)a_y.Start,(IToken)a_y.Stop) : null, temp);
                           	}
-                          	string intType = (e != null ? e.value : null).Value.GetType().ToString();
+                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
                           	int i = intType.IndexOf('.');
                           	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
@@ -427,7 +428,7 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, b_y != null ? input.ToString((IToken)b_y.Start,(IToken)b_y.Stop) : null, temp);
                           	}
-                          	string intType = (e != null ? e.value : null).Value.GetType().ToString();
+                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
                           	int i = intType.IndexOf('.');
                           	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
@@ -478,7 +479,7 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, c_y != null ? input.ToString((IToken)c_y.Start,(IToken)c_y.Stop) : null, temp);
                           	}
-                          	string intType = (e != null ? e.value : null).Value.GetType().ToString();
+                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
                           	int i = intType.IndexOf('.');
                           	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
@@ -528,7 +529,7 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, d_y != null ? input.ToString((IToken)d_y.Start,(IToken)d_y.Stop) : null, temp);
                           	}
-                          	string intType = (e != null ? e.value : null).Value.GetType().ToString();
+                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
                           	int i = intType.IndexOf('.');
                           	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
@@ -580,7 +581,7 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, e_y != null ? input.ToString((IToken)e_y.Start,(IToken)e_y.Stop) : null, temp);
                           	}
-                          	string intType = (e != null ? e.value : null).Value.GetType().ToString();
+                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
                           	int i = intType.IndexOf('.');
                           	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);

@@ -88,6 +88,7 @@ namespace DebugTerminal.Tests
                 colors.SetValue("Comment Foreground", 0x01000005);
                 colors.SetValue("Keyword Foreground", 0x01000007);
                 colors.SetValue("Identifier Foreground", 0x02000000);
+                colors.SetValue("User Keywords Foreground", 0x01000012);
             }
             TerminalThemeSH sh;
             try
@@ -101,6 +102,7 @@ namespace DebugTerminal.Tests
             Assert.Equal(new Color(163, 21, 21), sh.SHStr);
             Assert.Equal(Color.Green, sh.SHComment);
             Assert.Equal(vsDefault.SHKeyword, sh.SHKeyword);
+            Assert.Equal(vsDefault.SHTermCom, sh.SHTermCom);
             Assert.Equal(new Color(0x11, 0x22, 0x33), sh.SHIdent);
             Assert.Equal(new Color(255, 0, 0), sh.SHInvTermCom);
             Assert.Equal(vsDefault, (TerminalThemeSH)create.Invoke(null, null));

@@ -138,6 +138,8 @@ namespace DebugTerminal.Tests
             Assert.Equal(8, root.Waypoints[0].X);
             Terminal.Evaluate("Level = Score = 2;");
             Assert.Equal("Level 2", root.Title);
+            Terminal.Evaluate("Player.Name = null;");
+            Assert.Equal("x", Terminal.Evaluate("Player.Name += \"x\";"));
         }
 
         [Theory]
@@ -166,6 +168,8 @@ namespace DebugTerminal.Tests
         [InlineData("Score = 1 + ;")]
         [InlineData("Score += ;")]
         [InlineData("Add(1, 2;")]
+        [InlineData("Score = 1 2;")]
+        [InlineData("Score = 1; 2;")]
         public void MistypedStatementsAreReported(String statement)
         {
             Exception error = Assert.ThrowsAny<Exception>(() => Terminal.Evaluate(statement));
@@ -192,6 +196,7 @@ namespace DebugTerminal.Tests
         [InlineData("Title = \"x\";")]
         [InlineData("Score = \"x\";")]
         [InlineData("Scores[5] = 1;")]
+        [InlineData("#pi;")]
         public void ImpossibleStatementsAreReported(String statement)
         {
             Assert.Throws<XdtLogicException>(() => Terminal.Evaluate(statement));
