@@ -36,6 +36,12 @@ namespace DebugTerminal.Example
             X = x;
             Y = y;
         }
+
+        public void Offset(int x, int y)
+        {
+            X += x;
+            Y += y;
+        }
     }
 
     public class Player

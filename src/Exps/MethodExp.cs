@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace DebugTerminal.Exps
 {
     /// <summary>
-    /// Calls the method whose parameters take the arguments, and writes the ref and out arguments
-    /// back to where they were read from.
+    /// Calls the method whose parameters take the arguments, and writes the ref and out arguments,
+    /// and a struct the call changed, back to where they were read from.
     /// </summary>
     internal static class MethodExp
     {
@@ -33,6 +34,8 @@ namespace DebugTerminal.Exps
             Object[] values = new Object[args.Count];
             for (int i = 0; i < values.Length; i++)
                 values[i] = CastExp.Convert(args[i].Value, ValueType(parameters[i]));
+            // The object called on, as it was: a struct is a boxed copy, which the call may change.
+            Object before = RuntimeHelpers.GetObjectValue(parent.Value);
             Object result;
             try
             {
@@ -45,6 +48,8 @@ namespace DebugTerminal.Exps
             for (int i = 0; i < values.Length; i++)
                 if (args[i].CallMod != CallArgMod.NONE && args[i].Name != null)
                     AssignExp.Store(args[i].Parent, args[i].Name, args[i].Index, values[i]);
+            if (parent.Parent != null && !Equals(before, parent.Value))
+                AssignExp.Store(parent.Parent, parent.Name, parent.Index, parent.Value);
             return new XdtObject(result);
         }
 

@@ -98,6 +98,8 @@ namespace DebugTerminal.Tests
             Assert.Equal(31, root.Scores[2]);
             Terminal.Evaluate("Increment(ref Player.Position.X);");
             Assert.Equal(4, root.Player.Position.X);
+            Terminal.Evaluate("Player.Position.Offset(1, 2);");
+            Assert.Equal(new Point(5, 6), root.Player.Position);
             Assert.Equal("3x2.57True", Terminal.Evaluate("new StringBuilder().Append(3).Append('x').Append(2.5).Append(7L).Append(true).ToString();"));
         }
 
