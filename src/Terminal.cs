@@ -29,7 +29,8 @@ namespace DebugTerminal
             parser.exp();
             if (parser.Failed)
                 throw new RecognitionException(tokens);
-            parser = new xdtParser(new CommonTokenStream(new xdtLexer(new ANTLRStringStream(statement))));
+            tokens.Reset();
+            parser = new xdtParser(tokens);
             XdtObject result = parser.exp();
             return result == null ? null : result.Value;
         }
