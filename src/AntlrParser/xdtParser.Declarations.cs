@@ -5,7 +5,7 @@ using DebugTerminal.Exps;
 
 namespace DebugTerminal.AntlrParser {
 	// The parser's own declarations: token types, tables, constructors, rule return values and
-	// scopes. The static constructor in xdtParser.4.cs fills the tables.
+	// scopes. The static constructor in xdtParser.Tables.cs fills the tables.
 	internal partial class xdtParser : Antlr.Runtime.Parser {
 		// Token types; their numbers index tokenNames.
 		public const int
