@@ -542,7 +542,7 @@ namespace DebugTerminal.AntlrParser {
         	if (state.failed) return ;
         	// Token type 31 is the '=' in the grammar comment above; the other fragments use 32
         	// and 35–38 for the compound operators, with 33 and 34 for the parentheses of a cast.
-        	Match(input,31,FOLLOW_31_in_synpred2_xdt164); if (state.failed) return ;
+        	Match(input,T__31,FOLLOW_31_in_synpred2_xdt164); if (state.failed) return ;
         	PushFollow(FOLLOW_subExp_in_synpred2_xdt166);
         	subExp();
         	state._fsp--;
@@ -559,12 +559,12 @@ namespace DebugTerminal.AntlrParser {
         {
         	// These standalone fragments decide whether the '(' after a compound operator begins a
         	// cast such as (T), or a parenthesised expression.
-        	Match(input,33,FOLLOW_33_in_synpred3_xdt180); if (state.failed) return ;
+        	Match(input,T__33,FOLLOW_33_in_synpred3_xdt180); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred3_xdt182);
         	typeExp();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,34,FOLLOW_34_in_synpred3_xdt184); if (state.failed) return ;
+        	Match(input,T__34,FOLLOW_34_in_synpred3_xdt184); if (state.failed) return ;
 
         }
     }
@@ -584,7 +584,7 @@ namespace DebugTerminal.AntlrParser {
         	identChainList17 = identChainList();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,32,FOLLOW_32_in_synpred4_xdt177); if (state.failed) return ;
+        	Match(input,T__32,FOLLOW_32_in_synpred4_xdt177); if (state.failed) return ;
         	// dfa30 decides whether '(' starts an optional type cast or the right-hand subExp
         	// itself, since both can begin with '('. When it predicts alternative 2, alt30 keeps
         	// its initial value and no cast is matched.
@@ -594,12 +594,12 @@ namespace DebugTerminal.AntlrParser {
         	    case 1 :
         	        // XdtParser.g:91:7: '(' typeExp ')'
         	        {
-        	        	Match(input,33,FOLLOW_33_in_synpred4_xdt180); if (state.failed) return ;
+        	        	Match(input,T__33,FOLLOW_33_in_synpred4_xdt180); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred4_xdt182);
         	        	typeExp();
         	        	state._fsp--;
         	        	if (state.failed) return ;
-        	        	Match(input,34,FOLLOW_34_in_synpred4_xdt184); if (state.failed) return ;
+        	        	Match(input,T__34,FOLLOW_34_in_synpred4_xdt184); if (state.failed) return ;
 
         	        }
         	        break;
@@ -620,12 +620,12 @@ namespace DebugTerminal.AntlrParser {
         // XdtParser.g:97:7: ( '(' typeExp ')' )
         // XdtParser.g:97:8: '(' typeExp ')'
         {
-        	Match(input,33,FOLLOW_33_in_synpred5_xdt205); if (state.failed) return ;
+        	Match(input,T__33,FOLLOW_33_in_synpred5_xdt205); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred5_xdt207);
         	typeExp();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,34,FOLLOW_34_in_synpred5_xdt209); if (state.failed) return ;
+        	Match(input,T__34,FOLLOW_34_in_synpred5_xdt209); if (state.failed) return ;
 
         }
     }
@@ -644,19 +644,19 @@ namespace DebugTerminal.AntlrParser {
         	identChainList18 = identChainList();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,35,FOLLOW_35_in_synpred6_xdt202); if (state.failed) return ;
+        	Match(input,T__35,FOLLOW_35_in_synpred6_xdt202); if (state.failed) return ;
         	alt31 = dfa31.Predict(input);
         	switch (alt31) 
         	{
         	    case 1 :
         	        // XdtParser.g:97:7: '(' typeExp ')'
         	        {
-        	        	Match(input,33,FOLLOW_33_in_synpred6_xdt205); if (state.failed) return ;
+        	        	Match(input,T__33,FOLLOW_33_in_synpred6_xdt205); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred6_xdt207);
         	        	typeExp();
         	        	state._fsp--;
         	        	if (state.failed) return ;
-        	        	Match(input,34,FOLLOW_34_in_synpred6_xdt209); if (state.failed) return ;
+        	        	Match(input,T__34,FOLLOW_34_in_synpred6_xdt209); if (state.failed) return ;
 
         	        }
         	        break;
@@ -677,12 +677,12 @@ namespace DebugTerminal.AntlrParser {
         // XdtParser.g:103:7: ( '(' typeExp ')' )
         // XdtParser.g:103:8: '(' typeExp ')'
         {
-        	Match(input,33,FOLLOW_33_in_synpred7_xdt230); if (state.failed) return ;
+        	Match(input,T__33,FOLLOW_33_in_synpred7_xdt230); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred7_xdt232);
         	typeExp();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,34,FOLLOW_34_in_synpred7_xdt234); if (state.failed) return ;
+        	Match(input,T__34,FOLLOW_34_in_synpred7_xdt234); if (state.failed) return ;
 
         }
     }
@@ -701,19 +701,19 @@ namespace DebugTerminal.AntlrParser {
         	identChainList19 = identChainList();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,36,FOLLOW_36_in_synpred8_xdt227); if (state.failed) return ;
+        	Match(input,T__36,FOLLOW_36_in_synpred8_xdt227); if (state.failed) return ;
         	alt32 = dfa32.Predict(input);
         	switch (alt32) 
         	{
         	    case 1 :
         	        // XdtParser.g:103:7: '(' typeExp ')'
         	        {
-        	        	Match(input,33,FOLLOW_33_in_synpred8_xdt230); if (state.failed) return ;
+        	        	Match(input,T__33,FOLLOW_33_in_synpred8_xdt230); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred8_xdt232);
         	        	typeExp();
         	        	state._fsp--;
         	        	if (state.failed) return ;
-        	        	Match(input,34,FOLLOW_34_in_synpred8_xdt234); if (state.failed) return ;
+        	        	Match(input,T__34,FOLLOW_34_in_synpred8_xdt234); if (state.failed) return ;
 
         	        }
         	        break;
@@ -734,12 +734,12 @@ namespace DebugTerminal.AntlrParser {
         // XdtParser.g:109:7: ( '(' typeExp ')' )
         // XdtParser.g:109:8: '(' typeExp ')'
         {
-        	Match(input,33,FOLLOW_33_in_synpred9_xdt255); if (state.failed) return ;
+        	Match(input,T__33,FOLLOW_33_in_synpred9_xdt255); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred9_xdt257);
         	typeExp();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,34,FOLLOW_34_in_synpred9_xdt259); if (state.failed) return ;
+        	Match(input,T__34,FOLLOW_34_in_synpred9_xdt259); if (state.failed) return ;
 
         }
     }
@@ -758,19 +758,19 @@ namespace DebugTerminal.AntlrParser {
         	identChainList20 = identChainList();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,37,FOLLOW_37_in_synpred10_xdt252); if (state.failed) return ;
+        	Match(input,T__37,FOLLOW_37_in_synpred10_xdt252); if (state.failed) return ;
         	alt33 = dfa33.Predict(input);
         	switch (alt33) 
         	{
         	    case 1 :
         	        // XdtParser.g:109:7: '(' typeExp ')'
         	        {
-        	        	Match(input,33,FOLLOW_33_in_synpred10_xdt255); if (state.failed) return ;
+        	        	Match(input,T__33,FOLLOW_33_in_synpred10_xdt255); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred10_xdt257);
         	        	typeExp();
         	        	state._fsp--;
         	        	if (state.failed) return ;
-        	        	Match(input,34,FOLLOW_34_in_synpred10_xdt259); if (state.failed) return ;
+        	        	Match(input,T__34,FOLLOW_34_in_synpred10_xdt259); if (state.failed) return ;
 
         	        }
         	        break;
@@ -791,12 +791,12 @@ namespace DebugTerminal.AntlrParser {
         // XdtParser.g:115:7: ( '(' typeExp ')' )
         // XdtParser.g:115:8: '(' typeExp ')'
         {
-        	Match(input,33,FOLLOW_33_in_synpred11_xdt280); if (state.failed) return ;
+        	Match(input,T__33,FOLLOW_33_in_synpred11_xdt280); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred11_xdt282);
         	typeExp();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,34,FOLLOW_34_in_synpred11_xdt284); if (state.failed) return ;
+        	Match(input,T__34,FOLLOW_34_in_synpred11_xdt284); if (state.failed) return ;
 
         }
     }
@@ -815,19 +815,19 @@ namespace DebugTerminal.AntlrParser {
         	identChainList21 = identChainList();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,38,FOLLOW_38_in_synpred12_xdt277); if (state.failed) return ;
+        	Match(input,T__38,FOLLOW_38_in_synpred12_xdt277); if (state.failed) return ;
         	alt34 = dfa34.Predict(input);
         	switch (alt34) 
         	{
         	    case 1 :
         	        // XdtParser.g:115:7: '(' typeExp ')'
         	        {
-        	        	Match(input,33,FOLLOW_33_in_synpred12_xdt280); if (state.failed) return ;
+        	        	Match(input,T__33,FOLLOW_33_in_synpred12_xdt280); if (state.failed) return ;
         	        	PushFollow(FOLLOW_typeExp_in_synpred12_xdt282);
         	        	typeExp();
         	        	state._fsp--;
         	        	if (state.failed) return ;
-        	        	Match(input,34,FOLLOW_34_in_synpred12_xdt284); if (state.failed) return ;
+        	        	Match(input,T__34,FOLLOW_34_in_synpred12_xdt284); if (state.failed) return ;
 
         	        }
         	        break;
@@ -848,12 +848,12 @@ namespace DebugTerminal.AntlrParser {
         // XdtParser.g:116:7: ( '(' typeExp ')' )
         // XdtParser.g:116:8: '(' typeExp ')'
         {
-        	Match(input,33,FOLLOW_33_in_synpred13_xdt305); if (state.failed) return ;
+        	Match(input,T__33,FOLLOW_33_in_synpred13_xdt305); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred13_xdt307);
         	typeExp();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,34,FOLLOW_34_in_synpred13_xdt309); if (state.failed) return ;
+        	Match(input,T__34,FOLLOW_34_in_synpred13_xdt309); if (state.failed) return ;
 
         }
     }
@@ -867,12 +867,12 @@ namespace DebugTerminal.AntlrParser {
         	// This matches a cast applied to a unary expression, such as (T)x. A bare
         	// parenthesised expression fails here at typeExp, and ')' must be followed by a
         	// unaryExp.
-        	Match(input,33,FOLLOW_33_in_synpred28_xdt668); if (state.failed) return ;
+        	Match(input,T__33,FOLLOW_33_in_synpred28_xdt668); if (state.failed) return ;
         	PushFollow(FOLLOW_typeExp_in_synpred28_xdt670);
         	typeExp();
         	state._fsp--;
         	if (state.failed) return ;
-        	Match(input,34,FOLLOW_34_in_synpred28_xdt672); if (state.failed) return ;
+        	Match(input,T__34,FOLLOW_34_in_synpred28_xdt672); if (state.failed) return ;
         	PushFollow(FOLLOW_unaryExp_in_synpred28_xdt674);
         	unaryExp();
         	state._fsp--;

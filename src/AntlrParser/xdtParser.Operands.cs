@@ -516,7 +516,7 @@ namespace DebugTerminal.AntlrParser {
 						// NoViableAltException.
 						switch ( input.LA(2) ) {
 						case EOF:
-						case 4:
+						case SEMI:
 						case DOT:
 						case T__34:
 						case T__40:
@@ -853,16 +853,16 @@ namespace DebugTerminal.AntlrParser {
 					break;
 				case ID:
 				case CH_INT:
-				case 10:
-				case 11:
-				case 12:
-				case 13:
-				case 14:
-				case 15:
-				case 16:
-				case 17:
-				case 18:
-				case 19:
+				case EINT:
+				case EFLT:
+				case INT:
+				case FLT:
+				case INTWITHSUFFIX:
+				case FLTWITHSUFFIX:
+				case BOOL:
+				case STR:
+				case CHAR:
+				case NULL:
 				case TERMCONST:
 				case T__33:
 				case T__40:

@@ -261,7 +261,7 @@ internal partial class xdtParser : Parser
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
-                    	Match(input,31,FOLLOW_31_in_assign164); if (state.failed) return c;
+                    	Match(input,T__31,FOLLOW_31_in_assign164); if (state.failed) return c;
                     	PushFollow(FOLLOW_subExp_in_assign166);
                     	s = subExp();
                     	state._fsp--;
@@ -282,7 +282,7 @@ internal partial class xdtParser : Parser
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
-                    	Match(input,32,FOLLOW_32_in_assign177); if (state.failed) return c;
+                    	Match(input,T__32,FOLLOW_32_in_assign177); if (state.failed) return c;
                     	// Xdt.g:82:3: ( '[' y= typeExp ']' )?
                     	int alt2 = 2;
                     	// The optional bracketed type casts the intermediate result before it is
@@ -293,12 +293,12 @@ internal partial class xdtParser : Parser
                     	    case 1 :
                     	        // Xdt.g:82:5: '[' y= typeExp ']'
                     	        {
-                    	        	Match(input,33,FOLLOW_33_in_assign180); if (state.failed) return c;
+                    	        	Match(input,T__33,FOLLOW_33_in_assign180); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign182);
                     	        	y = typeExp();
                     	        	state._fsp--;
                     	        	if (state.failed) return c;
-                    	        	Match(input,34,FOLLOW_34_in_assign184); if (state.failed) return c;
+                    	        	Match(input,T__34,FOLLOW_34_in_assign184); if (state.failed) return c;
 
                     	        }
                     	        break;
@@ -343,7 +343,7 @@ internal partial class xdtParser : Parser
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
-                    	Match(input,35,FOLLOW_35_in_assign202); if (state.failed) return c;
+                    	Match(input,T__35,FOLLOW_35_in_assign202); if (state.failed) return c;
                     	// Xdt.g:91:3: ( '[' a_y= typeExp ']' )?
                     	int alt3 = 2;
                     	alt3 = dfa3.Predict(input);
@@ -352,12 +352,12 @@ internal partial class xdtParser : Parser
                     	    case 1 :
                     	        // Xdt.g:91:5: '[' a_y= typeExp ']'
                     	        {
-                    	        	Match(input,33,FOLLOW_33_in_assign205); if (state.failed) return c;
+                    	        	Match(input,T__33,FOLLOW_33_in_assign205); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign207);
                     	        	a_y = typeExp();
                     	        	state._fsp--;
                     	        	if (state.failed) return c;
-                    	        	Match(input,34,FOLLOW_34_in_assign209); if (state.failed) return c;
+                    	        	Match(input,T__34,FOLLOW_34_in_assign209); if (state.failed) return c;
 
                     	        }
                     	        break;
@@ -394,7 +394,7 @@ internal partial class xdtParser : Parser
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
-                    	Match(input,36,FOLLOW_36_in_assign227); if (state.failed) return c;
+                    	Match(input,T__36,FOLLOW_36_in_assign227); if (state.failed) return c;
                     	// Xdt.g:100:3: ( '[' b_y= typeExp ']' )?
                     	int alt4 = 2;
                     	alt4 = dfa4.Predict(input);
@@ -403,12 +403,12 @@ internal partial class xdtParser : Parser
                     	    case 1 :
                     	        // Xdt.g:100:5: '[' b_y= typeExp ']'
                     	        {
-                    	        	Match(input,33,FOLLOW_33_in_assign230); if (state.failed) return c;
+                    	        	Match(input,T__33,FOLLOW_33_in_assign230); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign232);
                     	        	b_y = typeExp();
                     	        	state._fsp--;
                     	        	if (state.failed) return c;
-                    	        	Match(input,34,FOLLOW_34_in_assign234); if (state.failed) return c;
+                    	        	Match(input,T__34,FOLLOW_34_in_assign234); if (state.failed) return c;
 
                     	        }
                     	        break;
@@ -444,7 +444,7 @@ internal partial class xdtParser : Parser
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
-                    	Match(input,37,FOLLOW_37_in_assign252); if (state.failed) return c;
+                    	Match(input,T__37,FOLLOW_37_in_assign252); if (state.failed) return c;
                     	// Xdt.g:109:3: ( '[' c_y= typeExp ']' )?
                     	int alt5 = 2;
                     	alt5 = dfa5.Predict(input);
@@ -453,12 +453,12 @@ internal partial class xdtParser : Parser
                     	    case 1 :
                     	        // Xdt.g:109:5: '[' c_y= typeExp ']'
                     	        {
-                    	        	Match(input,33,FOLLOW_33_in_assign255); if (state.failed) return c;
+                    	        	Match(input,T__33,FOLLOW_33_in_assign255); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign257);
                     	        	c_y = typeExp();
                     	        	state._fsp--;
                     	        	if (state.failed) return c;
-                    	        	Match(input,34,FOLLOW_34_in_assign259); if (state.failed) return c;
+                    	        	Match(input,T__34,FOLLOW_34_in_assign259); if (state.failed) return c;
 
                     	        }
                     	        break;
@@ -495,7 +495,7 @@ internal partial class xdtParser : Parser
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
-                    	Match(input,38,FOLLOW_38_in_assign277); if (state.failed) return c;
+                    	Match(input,T__38,FOLLOW_38_in_assign277); if (state.failed) return c;
                     	// Xdt.g:118:3: ( '[' d_y= typeExp ']' )?
                     	int alt6 = 2;
                     	alt6 = dfa6.Predict(input);
@@ -504,12 +504,12 @@ internal partial class xdtParser : Parser
                     	    case 1 :
                     	        // Xdt.g:118:5: '[' d_y= typeExp ']'
                     	        {
-                    	        	Match(input,33,FOLLOW_33_in_assign280); if (state.failed) return c;
+                    	        	Match(input,T__33,FOLLOW_33_in_assign280); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign282);
                     	        	d_y = typeExp();
                     	        	state._fsp--;
                     	        	if (state.failed) return c;
-                    	        	Match(input,34,FOLLOW_34_in_assign284); if (state.failed) return c;
+                    	        	Match(input,T__34,FOLLOW_34_in_assign284); if (state.failed) return c;
 
                     	        }
                     	        break;
@@ -545,7 +545,7 @@ internal partial class xdtParser : Parser
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
-                    	Match(input,39,FOLLOW_39_in_assign302); if (state.failed) return c;
+                    	Match(input,T__39,FOLLOW_39_in_assign302); if (state.failed) return c;
                     	// Xdt.g:127:3: ( '[' e_y= typeExp ']' )?
                     	int alt7 = 2;
                     	alt7 = dfa7.Predict(input);
@@ -554,12 +554,12 @@ internal partial class xdtParser : Parser
                     	    case 1 :
                     	        // Xdt.g:127:5: '[' e_y= typeExp ']'
                     	        {
-                    	        	Match(input,33,FOLLOW_33_in_assign305); if (state.failed) return c;
+                    	        	Match(input,T__33,FOLLOW_33_in_assign305); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign307);
                     	        	e_y = typeExp();
                     	        	state._fsp--;
                     	        	if (state.failed) return c;
-                    	        	Match(input,34,FOLLOW_34_in_assign309); if (state.failed) return c;
+                    	        	Match(input,T__34,FOLLOW_34_in_assign309); if (state.failed) return c;
 
                     	        }
                     	        break;
@@ -669,11 +669,11 @@ internal partial class xdtParser : Parser
             	    int alt8 = 3;
             	    int LA8_0 = input.LA(1);
 
-            	    if ( (LA8_0 == 40) )
+            	    if ( (LA8_0 == T__40) )
             	    {
             	        alt8 = 1;
             	    }
-            	    else if ( (LA8_0 == 41) )
+            	    else if ( (LA8_0 == T__41) )
             	    {
             	        alt8 = 2;
             	    }
@@ -684,7 +684,7 @@ internal partial class xdtParser : Parser
             			case 1 :
             			    // Xdt.g:146:5: '+' e= multExp
             			    {
-            			    	Match(input,40,FOLLOW_40_in_addExp359); if (state.failed) return c;
+            			    	Match(input,T__40,FOLLOW_40_in_addExp359); if (state.failed) return c;
             			    	PushFollow(FOLLOW_multExp_in_addExp363);
             			    	e = multExp();
             			    	state._fsp--;
@@ -699,7 +699,7 @@ internal partial class xdtParser : Parser
             			case 2 :
             			    // Xdt.g:147:5: '-' e= multExp
             			    {
-            			    	Match(input,41,FOLLOW_41_in_addExp379); if (state.failed) return c;
+            			    	Match(input,T__41,FOLLOW_41_in_addExp379); if (state.failed) return c;
             			    	PushFollow(FOLLOW_multExp_in_addExp383);
             			    	e = multExp();
             			    	state._fsp--;
@@ -760,17 +760,17 @@ internal partial class xdtParser : Parser
             	    int alt9 = 4;
             	    switch ( input.LA(1) ) 
             	    {
-            	    case 42:
+            	    case T__42:
             	    	{
             	        alt9 = 1;
             	        }
             	        break;
-            	    case 43:
+            	    case T__43:
             	    	{
             	        alt9 = 2;
             	        }
             	        break;
-            	    case 44:
+            	    case T__44:
             	    	{
             	        alt9 = 3;
             	        }
@@ -783,7 +783,7 @@ internal partial class xdtParser : Parser
             			case 1 :
             			    // Xdt.g:159:5: '*' e= powExp
             			    {
-            			    	Match(input,42,FOLLOW_42_in_multExp417); if (state.failed) return c;
+            			    	Match(input,T__42,FOLLOW_42_in_multExp417); if (state.failed) return c;
             			    	PushFollow(FOLLOW_powExp_in_multExp421);
             			    	e = powExp();
             			    	state._fsp--;
@@ -798,7 +798,7 @@ internal partial class xdtParser : Parser
             			case 2 :
             			    // Xdt.g:160:5: '/' e= powExp
             			    {
-            			    	Match(input,43,FOLLOW_43_in_multExp435); if (state.failed) return c;
+            			    	Match(input,T__43,FOLLOW_43_in_multExp435); if (state.failed) return c;
             			    	PushFollow(FOLLOW_powExp_in_multExp439);
             			    	e = powExp();
             			    	state._fsp--;
@@ -813,7 +813,7 @@ internal partial class xdtParser : Parser
             			case 3 :
             			    // Xdt.g:161:5: '%' e= powExp
             			    {
-            			    	Match(input,44,FOLLOW_44_in_multExp453); if (state.failed) return c;
+            			    	Match(input,T__44,FOLLOW_44_in_multExp453); if (state.failed) return c;
             			    	PushFollow(FOLLOW_powExp_in_multExp457);
             			    	e = powExp();
             			    	state._fsp--;
@@ -891,7 +891,7 @@ internal partial class xdtParser : Parser
             	    int alt11 = 2;
             	    int LA11_0 = input.LA(1);
 
-            	    if ( (LA11_0 == 45) )
+            	    if ( (LA11_0 == T__45) )
             	    {
             	        alt11 = 1;
             	    }
@@ -902,7 +902,7 @@ internal partial class xdtParser : Parser
             			case 1 :
             			    // Xdt.g:177:5: '^' s= unaryExp
             			    {
-            			    	Match(input,45,FOLLOW_45_in_powExp509); if (state.failed) return c;
+            			    	Match(input,T__45,FOLLOW_45_in_powExp509); if (state.failed) return c;
             			    	PushFollow(FOLLOW_unaryExp_in_powExp513);
             			    	s = unaryExp();
             			    	state._fsp--;
@@ -1032,7 +1032,7 @@ internal partial class xdtParser : Parser
             	int alt12 = 2;
             	int LA12_0 = input.LA(1);
 
-            	if ( ((LA12_0 >= 40 && LA12_0 <= 41)) )
+            	if ( ((LA12_0 >= T__40 && LA12_0 <= T__41)) )
             	{
             	    alt12 = 1;
             	}
@@ -1044,7 +1044,7 @@ internal partial class xdtParser : Parser
             	        	// Repeats the range check on the current token before consuming it,
             	        	// which guards the set match. A mismatch throws, except during a
             	        	// speculative parse where it only sets the failed flag.
-            	        	if ( (input.LA(1) >= 40 && input.LA(1) <= 41) ) 
+            	        	if ( (input.LA(1) >= T__40 && input.LA(1) <= T__41) ) 
             	        	{
             	        	    input.Consume();
             	        	    state.errorRecovery = false;state.failed = false;
@@ -1140,12 +1140,12 @@ internal partial class xdtParser : Parser
                 alt13 = 2;
                 }
                 break;
-            case 33:
+            case T__33:
             	{
                 alt13 = 3;
                 }
                 break;
-            case 46:
+            case T__46:
             	{
                 alt13 = 4;
                 }
