@@ -4,10 +4,10 @@ using AT = Antlr.Runtime;
 namespace DebugTerminal.AntlrParser {
     internal partial class xdtParser : AT.Parser {
         static xdtParser() {
-            string[] s_4 = new string[50];
-            s_4[0] = "<invalid>"; s_4[1] = "<EOR>"; s_4[2] = "<DOWN>"; s_4[3] = "<UP>"; s_4[4] = "SEMI"; s_4[5] = "DOT"; s_4[6] = "ID"; s_4[7] = "REF"; s_4[8] = "OUT"; s_4[9] = "CH_INT"; s_4[EINT] = "EINT"; s_4[EFLT] = "EFLT"; s_4[INT] = "INT"; s_4[FLT] = "FLT"; s_4[INTWITHSUFFIX] = "INTWITHSUFFIX"; s_4[FLTWITHSUFFIX] = "FLTWITHSUFFIX"; s_4[BOOL] = "BOOL"; s_4[STR] = "STR"; s_4[CHAR] = "CHAR"; s_4[NULL] = "NULL"; s_4[TERMCONST] = "TERMCONST"; s_4[OCT_DIGIT] = "OCT_DIGIT"; s_4[DIGIT] = "DIGIT"; s_4[HEX_DIGIT] = "HEX_DIGIT"; s_4[LETTER] = "LETTER"; s_4[ESC_SEQ] = "ESC_SEQ"; s_4[IDENT_START] = "IDENT_START"; s_4[IDENT_CONT] = "IDENT_CONT"; s_4[WHITESPACE] = "WHITESPACE"; s_4[COMMENT] = "COMMENT"; s_4[WS] = "WS"; s_4[T__31] = "'='"; s_4[T__32] = "'+='"; s_4[T__33] = "'('"; s_4[T__34] = "')'"; s_4[T__35] = "'-='"; s_4[T__36] = "'*='"; s_4[T__37] = "'/='"; s_4[T__38] = "'%='"; s_4[T__39] = "'**='"; s_4[T__40] = "'+'"; s_4[T__41] = "'-'"; s_4[T__42] = "'*'"; s_4[T__43] = "'/'"; s_4[T__44] = "'%'"; s_4[T__45] = "'**'"; s_4[T__46] = "'new'"; s_4[T__47] = "'['"; s_4[T__48] = "']'"; s_4[T__49] = "','"; tokenNames = s_4;
+            tokenNames = new string[50];
+            tokenNames[AT.TokenTypes.Invalid] = "<invalid>"; tokenNames[AT.TokenTypes.EndOfRule] = "<EOR>"; tokenNames[AT.TokenTypes.Down] = "<DOWN>"; tokenNames[AT.TokenTypes.Up] = "<UP>"; tokenNames[SEMI] = "SEMI"; tokenNames[DOT] = "DOT"; tokenNames[ID] = "ID"; tokenNames[REF] = "REF"; tokenNames[OUT] = "OUT"; tokenNames[CH_INT] = "CH_INT"; tokenNames[EINT] = "EINT"; tokenNames[EFLT] = "EFLT"; tokenNames[INT] = "INT"; tokenNames[FLT] = "FLT"; tokenNames[INTWITHSUFFIX] = "INTWITHSUFFIX"; tokenNames[FLTWITHSUFFIX] = "FLTWITHSUFFIX"; tokenNames[BOOL] = "BOOL"; tokenNames[STR] = "STR"; tokenNames[CHAR] = "CHAR"; tokenNames[NULL] = "NULL"; tokenNames[TERMCONST] = "TERMCONST"; tokenNames[OCT_DIGIT] = "OCT_DIGIT"; tokenNames[DIGIT] = "DIGIT"; tokenNames[HEX_DIGIT] = "HEX_DIGIT"; tokenNames[LETTER] = "LETTER"; tokenNames[ESC_SEQ] = "ESC_SEQ"; tokenNames[IDENT_START] = "IDENT_START"; tokenNames[IDENT_CONT] = "IDENT_CONT"; tokenNames[WHITESPACE] = "WHITESPACE"; tokenNames[COMMENT] = "COMMENT"; tokenNames[WS] = "WS"; tokenNames[T__31] = "'='"; tokenNames[T__32] = "'+='"; tokenNames[T__33] = "'('"; tokenNames[T__34] = "')'"; tokenNames[T__35] = "'-='"; tokenNames[T__36] = "'*='"; tokenNames[T__37] = "'/='"; tokenNames[T__38] = "'%='"; tokenNames[T__39] = "'**='"; tokenNames[T__40] = "'+'"; tokenNames[T__41] = "'-'"; tokenNames[T__42] = "'*'"; tokenNames[T__43] = "'/'"; tokenNames[T__44] = "'%'"; tokenNames[T__45] = "'**'"; tokenNames[T__46] = "'new'"; tokenNames[T__47] = "'['"; tokenNames[T__48] = "']'"; tokenNames[T__49] = "','";
 
-            System.String[] DFA1_transitionS4 = {
+            DFA1_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -25,7 +25,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA1_transitionS = DFA1_transitionS4;
 
             DFA1_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA1_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -37,7 +36,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA2_transitionS4 = {
+            DFA2_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -55,7 +54,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA2_transitionS = DFA2_transitionS4;
 
             DFA2_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA2_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -67,7 +65,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA3_transitionS4 = {
+            DFA3_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -85,7 +83,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA3_transitionS = DFA3_transitionS4;
 
             DFA3_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA3_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -97,7 +94,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA4_transitionS4 = {
+            DFA4_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -115,7 +112,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA4_transitionS = DFA4_transitionS4;
 
             DFA4_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA4_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -127,7 +123,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA5_transitionS4 = {
+            DFA5_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -145,7 +141,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA5_transitionS = DFA5_transitionS4;
 
             DFA5_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA5_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -157,7 +152,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA6_transitionS4 = {
+            DFA6_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -175,7 +170,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA6_transitionS = DFA6_transitionS4;
 
             DFA6_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA6_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -187,7 +181,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA7_transitionS4 = {
+            DFA7_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -205,7 +199,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA7_transitionS = DFA7_transitionS4;
 
             DFA7_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA7_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -217,7 +210,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA30_transitionS4 = {
+            DFA30_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -235,7 +228,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA30_transitionS = DFA30_transitionS4;
 
             DFA30_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA30_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -247,7 +239,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA31_transitionS4 = {
+            DFA31_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -265,7 +257,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA31_transitionS = DFA31_transitionS4;
 
             DFA31_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA31_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -277,7 +268,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA32_transitionS4 = {
+            DFA32_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -295,7 +286,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA32_transitionS = DFA32_transitionS4;
 
             DFA32_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA32_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -307,7 +297,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA33_transitionS4 = {
+            DFA33_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -325,7 +315,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA33_transitionS = DFA33_transitionS4;
 
             DFA33_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA33_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
@@ -337,7 +326,7 @@ namespace DebugTerminal.AntlrParser {
 
 
 
-            System.String[] DFA34_transitionS4 = {
+            DFA34_transitionS = new string[] {
 				"",
 				"\x0001\xFFFF",
 				"",
@@ -355,7 +344,6 @@ namespace DebugTerminal.AntlrParser {
 				"",
 				"",
 				""};
-            DFA34_transitionS = DFA34_transitionS4;
 
             DFA34_eot = AT.DFA.UnpackEncodedString("\x11\xFFFF");
             DFA34_eof = AT.DFA.UnpackEncodedString("\x11\xFFFF");
