@@ -99,12 +99,12 @@ namespace DebugTerminal
 			int keyID = 0;
 			// Registry.GetValue returns null when the key is missing and the given default when
 			// only the value is missing, so a non-null result means the key exists.
-			for (; keyID < 3; keyID++)
+			for (; keyID < regKey.Length; keyID++)
 				if (Microsoft.Win32.Registry.GetValue(regKey[keyID], "xx", true) != null)
 					break;
 
 			// No key was found, so the whole palette is vsDefault.
-			if (keyID == 3)	// not found
+			if (keyID == regKey.Length)	// not found
 				return vsDefault;
 
 			string key = regKey[keyID];
