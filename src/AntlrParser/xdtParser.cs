@@ -324,12 +324,12 @@ internal partial class xdtParser : Parser
                           	// Converts the result back to the target's runtime type so the
                           	// assignment stores the same type the target had. A target holding null
                           	// keeps the result's own type.
-                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
-                          	int i = intType.IndexOf('.');
+                          	string fullTypeName = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
+                          	int i = fullTypeName.IndexOf('.');
                           	// Drops everything up to and including the first dot. For example
                           	// "System.Int32" becomes "Int32". A type name with no dot gives
                           	// IndexOf -1, so the whole name is kept.
-                          	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
+                          	string typeString = fullTypeName.Substring(i + 1, fullTypeName.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
                           	c = Exps.AssignExp.Parse(e != null ? e.envChain : null, e != null ? e.envNames : null, e != null ? e.envIndices : null, temp);
                     	}
@@ -378,9 +378,9 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, a_y != null ? input.ToString((IToken)a_y.Start,(IToken)a_y.Stop) : null, temp);
                           	}
-                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
-                          	int i = intType.IndexOf('.');
-                          	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
+                          	string fullTypeName = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
+                          	int i = fullTypeName.IndexOf('.');
+                          	string typeString = fullTypeName.Substring(i + 1, fullTypeName.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
                           	c = Exps.AssignExp.Parse(e != null ? e.envChain : null, e != null ? e.envNames : null, e != null ? e.envIndices : null, temp);
                     	}
@@ -428,9 +428,9 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, b_y != null ? input.ToString((IToken)b_y.Start,(IToken)b_y.Stop) : null, temp);
                           	}
-                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
-                          	int i = intType.IndexOf('.');
-                          	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
+                          	string fullTypeName = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
+                          	int i = fullTypeName.IndexOf('.');
+                          	string typeString = fullTypeName.Substring(i + 1, fullTypeName.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
                           	c = Exps.AssignExp.Parse(e != null ? e.envChain : null, e != null ? e.envNames : null, e != null ? e.envIndices : null, temp);
                     	}
@@ -479,9 +479,9 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, c_y != null ? input.ToString((IToken)c_y.Start,(IToken)c_y.Stop) : null, temp);
                           	}
-                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
-                          	int i = intType.IndexOf('.');
-                          	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
+                          	string fullTypeName = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
+                          	int i = fullTypeName.IndexOf('.');
+                          	string typeString = fullTypeName.Substring(i + 1, fullTypeName.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
                           	c = Exps.AssignExp.Parse(e != null ? e.envChain : null, e != null ? e.envNames : null, e != null ? e.envIndices : null, temp);
                     	}
@@ -529,9 +529,9 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, d_y != null ? input.ToString((IToken)d_y.Start,(IToken)d_y.Stop) : null, temp);
                           	}
-                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
-                          	int i = intType.IndexOf('.');
-                          	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
+                          	string fullTypeName = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
+                          	int i = fullTypeName.IndexOf('.');
+                          	string typeString = fullTypeName.Substring(i + 1, fullTypeName.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
                           	c = Exps.AssignExp.Parse(e != null ? e.envChain : null, e != null ? e.envNames : null, e != null ? e.envIndices : null, temp);
                     	}
@@ -581,9 +581,9 @@ internal partial class xdtParser : Parser
                           	{	
                               	temp = CastExp.Parse(null, e_y != null ? input.ToString((IToken)e_y.Start,(IToken)e_y.Stop) : null, temp);
                           	}
-                          	string intType = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
-                          	int i = intType.IndexOf('.');
-                          	string typeString = intType.Substring(i + 1, intType.Length - i - 1);
+                          	string fullTypeName = ((e != null ? e.value : null).Value ?? temp.Value).GetType().ToString();
+                          	int i = fullTypeName.IndexOf('.');
+                          	string typeString = fullTypeName.Substring(i + 1, fullTypeName.Length - i - 1);
                           	temp = CastExp.Parse(null, typeString, temp);
                           	c = Exps.AssignExp.Parse(e != null ? e.envChain : null, e != null ? e.envNames : null, e != null ? e.envIndices : null, temp);
                     	}
