@@ -193,14 +193,10 @@ internal partial class xdtParser : Parser
 
         xdtParser.typeExp_return e_y = default(xdtParser.typeExp_return);
 
-        XdtObject  f_s = null;
-
-        xdtParser.typeExp_return f_y = default(xdtParser.typeExp_return);
-
 
         try 
     	{
-            // Xdt.g:79:2: (e= identChainList '=' s= subExp |e= identChainList 'E' ( '[' y= typeExp ']' )? x= subExp |a_e= identChainList 'F' ( '[' a_y= typeExp ']' )? a_s= subExp |b_e= identChainList 'G' ( '[' b_y= typeExp ']' )? b_s= subExp |c_e= identChainList 'H' ( '[' c_y= typeExp ']' )? c_s= subExp |d_e= identChainList 'I' ( '[' d_y= typeExp ']' )? d_s= subExp |e_e= identChainList 'J' ( '[' e_y= typeExp ']' )? e_s= subExp |f_e= identChainList 'K' ( '[' f_y= typeExp ']' )? f_s= subExp )
+            // Xdt.g:79:2: (e= identChainList '=' s= subExp |e= identChainList '+=' ( '(' y= typeExp ')' )? x= subExp |a_e= identChainList '-=' ( '(' a_y= typeExp ')' )? a_s= subExp |b_e= identChainList '*=' ( '(' b_y= typeExp ')' )? b_s= subExp |c_e= identChainList '/=' ( '(' c_y= typeExp ')' )? c_s= subExp |d_e= identChainList '%=' ( '(' d_y= typeExp ')' )? d_s= subExp |e_e= identChainList '**=' ( '(' e_y= typeExp ')' )? e_s= subExp )
             int alt10 = 8;
             // Every alternative starts with identChainList, so one token of lookahead can't pick
             // among them. The synpred checks try each form in turn until one matches.
@@ -276,14 +272,14 @@ internal partial class xdtParser : Parser
                     }
                     break;
                 case 2 :
-                    // Xdt.g:81:5: e= identChainList 'E' ( '[' y= typeExp ']' )? x= subExp
+                    // Xdt.g:81:5: e= identChainList '+=' ( '(' y= typeExp ')' )? x= subExp
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign175);
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,T__32,FOLLOW_32_in_assign177); if (state.failed) return c;
-                    	// Xdt.g:82:3: ( '[' y= typeExp ']' )?
+                    	// Xdt.g:82:3: ( '(' y= typeExp ')' )?
                     	int alt2 = 2;
                     	// The optional bracketed type casts the intermediate result before it is
                     	// converted to the target's own type.
@@ -291,7 +287,7 @@ internal partial class xdtParser : Parser
                     	switch (alt2) 
                     	{
                     	    case 1 :
-                    	        // Xdt.g:82:5: '[' y= typeExp ']'
+                    	        // Xdt.g:82:5: '(' y= typeExp ')'
                     	        {
                     	        	Match(input,T__33,FOLLOW_33_in_assign180); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign182);
@@ -337,20 +333,20 @@ internal partial class xdtParser : Parser
                     }
                     break;
                 case 3 :
-                    // Xdt.g:90:5: e= identChainList 'F' ( '[' a_y= typeExp ']' )? a_s= subExp
+                    // Xdt.g:90:5: e= identChainList '-=' ( '(' a_y= typeExp ')' )? a_s= subExp
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign200);
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,T__35,FOLLOW_35_in_assign202); if (state.failed) return c;
-                    	// Xdt.g:91:3: ( '[' a_y= typeExp ']' )?
+                    	// Xdt.g:91:3: ( '(' a_y= typeExp ')' )?
                     	int alt3 = 2;
                     	alt3 = dfa3.Predict(input);
                     	switch (alt3) 
                     	{
                     	    case 1 :
-                    	        // Xdt.g:91:5: '[' a_y= typeExp ']'
+                    	        // Xdt.g:91:5: '(' a_y= typeExp ')'
                     	        {
                     	        	Match(input,T__33,FOLLOW_33_in_assign205); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign207);
@@ -388,20 +384,20 @@ internal partial class xdtParser : Parser
                     }
                     break;
                 case 4 :
-                    // Xdt.g:99:5: e= identChainList 'G' ( '[' b_y= typeExp ']' )? b_s= subExp
+                    // Xdt.g:99:5: e= identChainList '*=' ( '(' b_y= typeExp ')' )? b_s= subExp
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign225);
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,T__36,FOLLOW_36_in_assign227); if (state.failed) return c;
-                    	// Xdt.g:100:3: ( '[' b_y= typeExp ']' )?
+                    	// Xdt.g:100:3: ( '(' b_y= typeExp ')' )?
                     	int alt4 = 2;
                     	alt4 = dfa4.Predict(input);
                     	switch (alt4) 
                     	{
                     	    case 1 :
-                    	        // Xdt.g:100:5: '[' b_y= typeExp ']'
+                    	        // Xdt.g:100:5: '(' b_y= typeExp ')'
                     	        {
                     	        	Match(input,T__33,FOLLOW_33_in_assign230); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign232);
@@ -438,20 +434,20 @@ internal partial class xdtParser : Parser
                     }
                     break;
                 case 5 :
-                    // Xdt.g:108:5: e= identChainList 'H' ( '[' c_y= typeExp ']' )? c_s= subExp
+                    // Xdt.g:108:5: e= identChainList '/=' ( '(' c_y= typeExp ')' )? c_s= subExp
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign250);
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,T__37,FOLLOW_37_in_assign252); if (state.failed) return c;
-                    	// Xdt.g:109:3: ( '[' c_y= typeExp ']' )?
+                    	// Xdt.g:109:3: ( '(' c_y= typeExp ')' )?
                     	int alt5 = 2;
                     	alt5 = dfa5.Predict(input);
                     	switch (alt5) 
                     	{
                     	    case 1 :
-                    	        // Xdt.g:109:5: '[' c_y= typeExp ']'
+                    	        // Xdt.g:109:5: '(' c_y= typeExp ')'
                     	        {
                     	        	Match(input,T__33,FOLLOW_33_in_assign255); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign257);
@@ -489,20 +485,20 @@ internal partial class xdtParser : Parser
                     }
                     break;
                 case 6 :
-                    // Xdt.g:117:5: e= identChainList 'I' ( '[' d_y= typeExp ']' )? d_s= subExp
+                    // Xdt.g:117:5: e= identChainList '%=' ( '(' d_y= typeExp ')' )? d_s= subExp
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign275);
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,T__38,FOLLOW_38_in_assign277); if (state.failed) return c;
-                    	// Xdt.g:118:3: ( '[' d_y= typeExp ']' )?
+                    	// Xdt.g:118:3: ( '(' d_y= typeExp ')' )?
                     	int alt6 = 2;
                     	alt6 = dfa6.Predict(input);
                     	switch (alt6) 
                     	{
                     	    case 1 :
-                    	        // Xdt.g:118:5: '[' d_y= typeExp ']'
+                    	        // Xdt.g:118:5: '(' d_y= typeExp ')'
                     	        {
                     	        	Match(input,T__33,FOLLOW_33_in_assign280); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign282);
@@ -539,20 +535,20 @@ internal partial class xdtParser : Parser
                     }
                     break;
                 case 7 :
-                    // Xdt.g:126:5: e= identChainList 'J' ( '[' e_y= typeExp ']' )? e_s= subExp
+                    // Xdt.g:126:5: e= identChainList '**=' ( '(' e_y= typeExp ')' )? e_s= subExp
                     {
                     	PushFollow(FOLLOW_identChainList_in_assign300);
                     	e = identChainList();
                     	state._fsp--;
                     	if (state.failed) return c;
                     	Match(input,T__39,FOLLOW_39_in_assign302); if (state.failed) return c;
-                    	// Xdt.g:127:3: ( '[' e_y= typeExp ']' )?
+                    	// Xdt.g:127:3: ( '(' e_y= typeExp ')' )?
                     	int alt7 = 2;
                     	alt7 = dfa7.Predict(input);
                     	switch (alt7) 
                     	{
                     	    case 1 :
-                    	        // Xdt.g:127:5: '[' e_y= typeExp ']'
+                    	        // Xdt.g:127:5: '(' e_y= typeExp ')'
                     	        {
                     	        	Match(input,T__33,FOLLOW_33_in_assign305); if (state.failed) return c;
                     	        	PushFollow(FOLLOW_typeExp_in_assign307);
@@ -853,8 +849,8 @@ internal partial class xdtParser : Parser
 
 
     /// <summary>
-    /// '^' is collected into a list and evaluated right to left, so it is right-associative: 2 ^ 3
-    /// ^ 2 = 2 ^ 9 = 512.
+    /// '**' is collected into a list and evaluated right to left, so it is right-associative:
+    /// 2 ** 3 ** 2 = 2 ** 9 = 512.
     /// </summary>
     public XdtObject powExp() // throws RecognitionException [1]
     {
@@ -873,8 +869,8 @@ internal partial class xdtParser : Parser
           
         try 
     	{
-            // Xdt.g:171:2: (e= unaryExp ( '^' s= unaryExp )* )
-            // Xdt.g:172:3: e= unaryExp ( '^' s= unaryExp )*
+            // Xdt.g:171:2: (e= unaryExp ( '**' s= unaryExp )* )
+            // Xdt.g:172:3: e= unaryExp ( '**' s= unaryExp )*
             {
             	PushFollow(FOLLOW_unaryExp_in_powExp495);
             	e = unaryExp();
@@ -884,7 +880,7 @@ internal partial class xdtParser : Parser
             	{
                	 ((powExp_scope)powExp_stack.Peek()).powOperands.Add(e);
               	}
-            	// Xdt.g:176:3: ( '^' s= unaryExp )*
+            	// Xdt.g:176:3: ( '**' s= unaryExp )*
             	bool more11 = true;
             	do 
             	{
@@ -900,7 +896,7 @@ internal partial class xdtParser : Parser
             	    switch (alt11) 
             		{
             			case 1 :
-            			    // Xdt.g:177:5: '^' s= unaryExp
+            			    // Xdt.g:177:5: '**' s= unaryExp
             			    {
             			    	Match(input,T__45,FOLLOW_45_in_powExp509); if (state.failed) return c;
             			    	PushFollow(FOLLOW_unaryExp_in_powExp513);
