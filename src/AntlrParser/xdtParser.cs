@@ -1,9 +1,6 @@
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
-using System.Collections.Generic;
-using Antlr.Runtime;
-using Antlr.Runtime.Tree;
 namespace  DebugTerminal.AntlrParser 
 {
 
