@@ -30,7 +30,7 @@ namespace DebugTerminal.AntlrParser {
 						// xdt.g:129:23: ( argList )?
 						int alt48 = 2;
 						// The argument list is optional. It is entered only when the next token
-						// can start an argument: an identifier, literal, '(', a T__40/T__41 prefix
+						// can start an argument: an identifier, literal, '(', a '+' or '-' prefix
 						// or 'new'. Any other token, such as ')', means no arguments, and args
 						// stays null rather than an empty list.
 						int LA48_0 = input.LA(1);
