@@ -20,7 +20,7 @@ namespace DebugTerminal.Exps
                     case ArithType.MUL: return x * y;
                     case ArithType.DIV: return x / y;
                     case ArithType.MOD: return x % y;
-                    default: return Math.Pow(Convert.ToDouble(x), Convert.ToDouble(y));
+                    default: return Math.Pow((double)Convert.ToDouble(x), (double)Convert.ToDouble(y));
                 }
             });
         }
